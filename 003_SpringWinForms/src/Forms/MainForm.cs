@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Text;
+using System.Drawing;
+using System.ComponentModel;
+using Spring.Context.Support;
+using Spring.WinForms.Workspaces;
+using Spring.Context;
+using Spring.Objects.Factory;
+using Spring.WinForms.Factory;
+using Spring.WinForms.Workspaces.Weifenluo;
+using WeifenLuo.WinFormsUI.Docking;
+
+namespace Spring.WinForms.Forms
+{
+    public partial class MainForm : Form, IMainForm
+    {
+        public MainForm()
+        {
+            InitializeComponent();
+
+        }
+
+        public void SetMenu(MenuStrip menuStrip)
+        {
+            this.toolStripContainer1.TopToolStripPanel.Controls.Add(menuStrip);
+        }
+
+        public void SetToolbars(ToolStrip[] toolStrips)
+        {
+            this.toolStripContainer1.TopToolStripPanel.Controls.AddRange(toolStrips);
+        }
+
+        /// <summary>
+        /// Binds the workspaces, then rebuilds the saved dock layout from the stream when one is
+        /// given.
+        /// </summary>
+        public void InitializeLayout(Stream stream, DeserializeObject ddc)
+        {
+            this.dockWorkspaceContainer1.InitializeWorkspaces(); // workspaces should be created if a layout is loaded !!!
+
+            if (stream != null)
+                dockWorkspaceContainer1.LoadFromXml(stream, delegate(string s)
+                {
+                    if (ddc != null)
+                    {
+                        // The callback maps each persisted content string to a view; a null view
+                        // leaves that panel out of the restored layout.
+                        ViewInfo viewInfo = ddc(s);
+                        if (viewInfo.View != null)
+                        {
+                            // Every restored view goes into the toolbox workspace, whatever kind
+                            // of panel it was saved from.
+                            IWorkspace workspace = App.Instance.Workspaces["ToolboxWorkspace"];
+                            DockContent dockContent = ((IDockWorkspace)workspace).CreateContent(viewInfo.View);
+
+                            dockContent.TabText = viewInfo.Title;
+                            dockContent.Icon = Bitmap2Icon(viewInfo.Icon);
+
+                            return dockContent;
+                        }
+                    }
+                    return null;
+                });
+        }
+
+        public event Action<EventArgs> MainFormClosed;
+
+        public event Action<CancelEventArgs> MainFormClosing;
+
+        public void SaveLayout(Stream stream)
+        {
+            // The layout is written as UTF-8 and the stream is left open for the caller.
+            this.dockWorkspaceContainer1.SaveAsXml(stream, Encoding.UTF8, true);
+        }
+        
+
+        #region Delegate methods
+
+        protected override void OnClosed(EventArgs e)
+        {
+            base.OnClosed(e);
+
+            if (MainFormClosed != null)
+                MainFormClosed(e);
+        }
+
+        protected override void OnClosing(CancelEventArgs e)
+        {
+            base.OnClosing(e);
+
+            if (MainFormClosing != null)
+                MainFormClosing(e);
+        }
+        #endregion
+
+        private static Icon Bitmap2Icon(Bitmap bitmap)
+        {
+            // A null bitmap gives a null icon.
+            return bitmap!=null ? Icon.FromHandle(bitmap.GetHicon()) : null;
+        }
+        void IMainForm.Close()
+        {
+            Close();
+        }
+    }
+}

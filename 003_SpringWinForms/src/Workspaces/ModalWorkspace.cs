@@ -1,0 +1,57 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+namespace Spring.WinForms.Workspaces
+{
+    /// <summary>
+    /// Shows each view in its own modal dialog sized to the view.
+    /// </summary>
+    public class ModalWorkspace : DefaultWorkspace
+    {
+        private Form modalForm;
+
+        protected override WorkspaceParams CreateDefaultParams()
+        {
+            // An empty title is the default, so the dialog caption is blank unless a title is
+            // given.
+            return new WorkspaceParams("");
+        }
+
+        protected override void DoShow(Control view, WorkspaceParams param)
+        {
+            modalForm = new Form();
+            modalForm.Text = param.Title;
+
+            if (param.Icon != null)
+                modalForm.Icon = Icon.FromHandle(param.Icon.GetHicon());
+
+            // The client area takes the view's size before the view is docked to fill it.
+            modalForm.ClientSize = view.Size;
+
+            modalForm.StartPosition = FormStartPosition.CenterParent;
+
+            view.Dock = DockStyle.Fill;
+            modalForm.Controls.Add(view);
+        }
+
+        protected override void OnViewShown(System.Windows.Forms.Control view)
+        {
+            base.OnViewShown(view);
+            // ShowDialog blocks here until the dialog closes.
+            modalForm.ShowDialog();
+        }
+
+        protected override void DoActivate(System.Windows.Forms.Control view)
+        {
+            // A modal dialog cannot be brought forward on request, so activation is rejected.
+            throw new NotSupportedException();
+        }
+
+        protected override void DoClose(System.Windows.Forms.Control view)
+        {
+            modalForm.Close();
+            modalForm.Dispose();
+            modalForm = null;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Brarovo.Front.Api.BrisaNex.Data
+{
+    public enum BrisaNexOperationType
+    {
+        Pay,
+        UploadPayment,
+        Correct,
+        Autorization,
+        GetRoomInfo,
+        PingAuth,
+        QuickSearch
+    }
+}
