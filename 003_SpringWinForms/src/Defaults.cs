@@ -5,7 +5,6 @@ using System.Drawing;
 using Spring.WinForms.Workspaces;
 using Spring.WinForms.Forms;
 using Spring.WinForms.Commands;
-using Spring.WinForms.Steering;
 using Spring.Context.Support;
 using Spring.Objects.Factory;
 using System.Collections;
@@ -15,7 +14,6 @@ using Spring.Context;
 using System.ComponentModel;
 using Spring.WinForms.Menu;
 using System.Collections.Generic;
-using Spring.WinForms.Factory;
 
 namespace Spring.WinForms
 {
@@ -105,6 +103,7 @@ namespace Spring.WinForms
         public IDictionary<string, IWorkspace> Workspaces
         {
             get { return workspaces; }
+            set { foreach (var pair in value) workspaces[pair.Key] = pair.Value; }
         }
 
         public void Exit()

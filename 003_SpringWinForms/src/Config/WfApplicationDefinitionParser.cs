@@ -43,7 +43,8 @@ namespace Spring.WinForms.Config
         {
             // command-tree-root names another object, which becomes a reference for
             // CommandTreeRoot.
-            builder.AddPropertyReference("CommandTreeRoot", element.GetAttribute("command-tree-root"));
+            if (element.HasAttribute("command-tree-root"))
+                builder.AddPropertyReference("CommandTreeRoot", element.GetAttribute("command-tree-root"));
             builder.SetSingleton(true);
 
             // Only child elements in the same XML namespace as the application element are

@@ -8,7 +8,6 @@ using Spring.Context.Support;
 using Spring.WinForms.Workspaces;
 using Spring.Context;
 using Spring.Objects.Factory;
-using Spring.WinForms.Factory;
 using Spring.WinForms.Workspaces.Weifenluo;
 using WeifenLuo.WinFormsUI.Docking;
 

@@ -6,7 +6,6 @@ using Spring.Context.Support;
 using System.Globalization;
 using Spring.WinForms.Commands;
 using Spring.Context;
-using Spring.WinForms.Factory;
 using System.Windows.Forms.VisualStyles;
 
 namespace Spring.WinForms.Menu

@@ -6,6 +6,7 @@ using Spring.WinForms.Interfaces;
 using Spring.Validation;
 using Spring.Context;
 using Spring.Objects.Factory;
+using Spring.WinForms.Workspaces;
 
 namespace Spring.WinForms.Views
 {

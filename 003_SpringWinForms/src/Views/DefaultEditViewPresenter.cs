@@ -22,6 +22,8 @@ namespace Spring.WinForms.Views
 
         protected IValidator validator;
 
+        public IValidator Validator { set { validator = value; } }
+
         private IMessageSource messageSource;
 
         private IApplicationContext context;

@@ -8,7 +8,7 @@ namespace Spring.WinForms.Views.Generic
     /// Typed wrapper over the untyped presenter; the Model setter goes through ObjectModel, so Init
     /// runs as well.
     /// </summary>
-    public class DefaultEditViewPresenter<TView,TModel> : Spring.WinForms.Views.DefaultEditViewPresenter<TView>, IEditViewPresenter<TView, TModel> where TView : IEditView<TModel>
+    public class DefaultEditViewPresenter<TView,TModel> : Spring.WinForms.Views.DefaultEditViewPresenter<TView>, IEditViewPresenter<TView, TModel>, Spring.WinForms.Views.IEditViewPresenter where TView : IEditView<TModel>
     {
         public DefaultEditViewPresenter(TView view) : base(view)
         {

@@ -28,6 +28,7 @@ namespace Spring.WinForms.Workspaces.Weifenluo
 
 	    public DockWorkspaceContainer() 
         {
+            Theme = new DockPanelTheme.MinimalTheme();
             DocumentStyle = DocumentStyle.DockingWindow;
             ShowDocumentIcon = true;
 	    }
