@@ -4,7 +4,7 @@ using System.Linq;
 using Brarovo.Front.Api.Data.Orders;
 using Brarovo.Front.Api.Epitome.Data;
 using Brarovo.Front.Api.Epitome.Resources;
-using Brarovo.Front.Api.Epitome.Service.Services;
+using static Brarovo.Front.Api.Epitome.Service.Services;
 
 namespace Brarovo.Front.Api.Epitome
 {

@@ -9,7 +9,7 @@ using Brarovo.Front.Api.Data.Security;
 using Brarovo.Front.Api.Devices;
 using Brarovo.Front.Api.Epitome.Data;
 using Brarovo.Front.Api.Epitome.Resources;
-using Brarovo.Front.Api.Epitome.Service.Services;
+using static Brarovo.Front.Api.Epitome.Service.Services;
 using Brarovo.Front.Api.Epitome.Settings;
 using Brarovo.Front.Api.Exceptions;
 using Brarovo.Front.Api.Extensions;

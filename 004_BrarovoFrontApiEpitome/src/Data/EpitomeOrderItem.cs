@@ -66,7 +66,7 @@ namespace Brarovo.Front.Api.Epitome.Data
         /// <summary>
         /// Modifiers keep their own quantity; a missing tax percent becomes 0.
         /// </summary>
-        public EpitomeOrderItem(IOrderModifierItem item, string accountingNumber, string includedTaxName, string markingData)
+        public EpitomeOrderItem(IOrderModifierItem item, string accountingNumber, string includedTaxName, string markingData = null)
             : this(item.Product.Number, accountingNumber, item.Product.Name, item.Amount, EpitomeOrderItem.GetAmount(item), EpitomeOrderItem.GetAmountBeforeDiscount(item), EpitomeOrderItem.GetTax(item), includedTaxName, item.TaxPercent.GetValueOrDefault(), markingData)
         {
         }
@@ -74,7 +74,7 @@ namespace Brarovo.Front.Api.Epitome.Data
         /// <summary>
         /// Compound components are always sent with quantity 1, whatever the parent amount.
         /// </summary>
-        public EpitomeOrderItem(IOrderCompoundItemComponent item, string accountingNumber, string includedTaxName, string markingData)
+        public EpitomeOrderItem(IOrderCompoundItemComponent item, string accountingNumber, string includedTaxName, string markingData = null)
             : this(item.Product.Number, accountingNumber, item.Product.Name, 1M, EpitomeOrderItem.GetAmount(item), EpitomeOrderItem.GetAmountBeforeDiscount(item), EpitomeOrderItem.GetTax(item), includedTaxName, item.TaxPercent.GetValueOrDefault(), markingData)
         {
         }
@@ -83,7 +83,7 @@ namespace Brarovo.Front.Api.Epitome.Data
         /// The cast reads Amount through IOrderCookingItem, since that is where the product
         /// quantity is exposed.
         /// </summary>
-        public EpitomeOrderItem(IOrderProductItem item, string accountingNumber, string includedTaxName, string markingData)
+        public EpitomeOrderItem(IOrderProductItem item, string accountingNumber, string includedTaxName, string markingData = null)
             : this(item.Product.Number, accountingNumber, item.Product.Name, ((IOrderCookingItem)item).Amount, EpitomeOrderItem.GetAmount(item), EpitomeOrderItem.GetAmountBeforeDiscount(item), EpitomeOrderItem.GetTax(item), includedTaxName, item.TaxPercent.GetValueOrDefault(), markingData)
         {
         }
@@ -91,7 +91,7 @@ namespace Brarovo.Front.Api.Epitome.Data
         /// <summary>
         /// Services carry no quantity here and are sent as 1.
         /// </summary>
-        public EpitomeOrderItem(IOrderServiceItem item, string accountingNumber, string includedTaxName, string markingData)
+        public EpitomeOrderItem(IOrderServiceItem item, string accountingNumber, string includedTaxName, string markingData = null)
             : this(item.Service.Number, accountingNumber, item.Service.Name, 1M, EpitomeOrderItem.GetAmount(item), EpitomeOrderItem.GetAmountBeforeDiscount(item), EpitomeOrderItem.GetTax(item), includedTaxName, item.TaxPercent.GetValueOrDefault(), markingData)
         {
         }

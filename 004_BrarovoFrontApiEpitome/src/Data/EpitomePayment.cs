@@ -1,5 +1,5 @@
 using Brarovo.Front.Api.Data.Payments;
-using Brarovo.Front.Api.Epitome.Service.Services;
+using static Brarovo.Front.Api.Epitome.Service.Services;
 using Brarovo.Front.Api.Epitome.Settings;
 using System;
 using System.Collections.Generic;

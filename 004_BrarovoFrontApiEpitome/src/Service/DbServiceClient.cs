@@ -51,7 +51,7 @@ namespace Brarovo.Front.Api.Epitome.Service
                 return null;
             }
             // The first match wins if a product appears twice; an unknown product gives null.
-            var res=_productToAccountCategory.FirstOrDefault(x => x.IikoId == id)?.AccCategory;
+            var res=_productToAccountCategory.FirstOrDefault(x => x.BraratroId == id)?.AccCategory;
 
             return res;
         }
@@ -126,7 +126,7 @@ namespace Brarovo.Front.Api.Epitome.Service
                     // GetGuid throws on a NULL category, and the catch then drops every remaining
                     // product.
                     Guid cat = res.GetGuid(1);
-                    productToAccountCategory.Add(new ProductToAccountCategory { IikoId = prodId, AccCategory = cat });
+                    productToAccountCategory.Add(new ProductToAccountCategory { BraratroId = prodId, AccCategory = cat });
                 }
                 res.Close();
                 db.Close();

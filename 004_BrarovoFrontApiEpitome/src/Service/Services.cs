@@ -1,5 +1,5 @@
 using System;
-using LinqToDB.Infrastructure;
+using Microsoft.Extensions.DependencyInjection;
 using Brarovo.Front.Api.Epitome.Settings;
 
 namespace Brarovo.Front.Api.Epitome.Service

@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System.Text.Json;
 using Brarovo.Front.Api.Data.Common;
 
@@ -51,6 +52,12 @@ namespace Brarovo.Front.Api.Epitome.Service
 			return (T)RawValue;
 		}
 			
+		public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			info.AddValue("Id", Id);
+			info.AddValue("json", json);
+		}
+
 		public virtual void ClearData()
 		{
 			json = null;
