@@ -387,7 +387,9 @@ namespace Brarovo.Front.Api.Epitome
                 }
                 else
                 {
-                    SetupPaymentsEdit(viewManager, iikoPayments, choice);
+                    // The chooser lists only mappings whose payment type still exists.
+                    var listed = Services.DriverSettings.PaymentsRoomsAccounts.Where(x => iikoPayments.Any(p => p.Id == x.PaymentTypeId)).ToList();
+                    SetupPaymentsEdit(viewManager, iikoPayments, Services.DriverSettings.PaymentsRoomsAccounts.IndexOf(listed[choice]));
                 }
             }
         }
@@ -562,9 +564,10 @@ namespace Brarovo.Front.Api.Epitome
                 }
                 else
                 {
-                    // The chooser index is passed as a position in AccountCategoriesToFolio.
-                    // Entries whose category was not found are not listed.
-                    SetupPaymentAccountsEdit(viewManager, selectedPaymentsRoomsAccount.AccountCategoriesToFolio, choice);
+                    // The chooser lists only entries whose category was found; the position passed
+                    // is that entry's in AccountCategoriesToFolio.
+                    var listed = selectedPaymentsRoomsAccount.AccountCategoriesToFolio.Where(x => iikoBuhAccounts.Any(a => a.Id == x.AccountId)).ToList();
+                    SetupPaymentAccountsEdit(viewManager, selectedPaymentsRoomsAccount.AccountCategoriesToFolio, selectedPaymentsRoomsAccount.AccountCategoriesToFolio.IndexOf(listed[choice]));
                 }
             }
         }

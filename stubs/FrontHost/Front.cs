@@ -41,17 +41,17 @@ namespace FrontHost
             Directory.CreateDirectory(entities);
             PaymentTypes = new List<PaymentType>
             {
-                new PaymentType { Name = "Cash", Kind = PaymentTypeKind.Cash },
-                new PaymentType { Name = "Card", Kind = PaymentTypeKind.Card },
-                new PaymentType { Name = "Room charge", Kind = PaymentTypeKind.External, PrintCheque = false },
-                new PaymentType { Name = "City ledger", Kind = PaymentTypeKind.CityLedger, PrintCheque = false },
+                new PaymentType { Id = StableId("Cash"), Name = "Cash", Kind = PaymentTypeKind.Cash },
+                new PaymentType { Id = StableId("Card"), Name = "Card", Kind = PaymentTypeKind.Card },
+                new PaymentType { Id = StableId("Room charge"), Name = "Room charge", Kind = PaymentTypeKind.External, PrintCheque = false },
+                new PaymentType { Id = StableId("City ledger"), Name = "City ledger", Kind = PaymentTypeKind.CityLedger, PrintCheque = false },
             };
-            Categories = new Dictionary<string, Guid> { { GoodsCategoryKey, Guid.NewGuid() }, { "Drinks", Guid.NewGuid() } };
+            Categories = new Dictionary<string, Guid> { { GoodsCategoryKey, StableId(GoodsCategoryKey) }, { "Drinks", StableId("Drinks") } };
             Products = new List<Product>
             {
-                new Product { Number = "101", Name = "Soup", AccountingCategory = Categories[GoodsCategoryKey] },
-                new Product { Number = "102", Name = "Steak", AccountingCategory = Categories[GoodsCategoryKey] },
-                new Product { Number = "201", Name = "Wine", AccountingCategory = Categories["Drinks"] },
+                new Product { Id = StableId("Soup"), Number = "101", Name = "Soup", AccountingCategory = Categories[GoodsCategoryKey] },
+                new Product { Id = StableId("Steak"), Number = "102", Name = "Steak", AccountingCategory = Categories[GoodsCategoryKey] },
+                new Product { Id = StableId("Wine"), Number = "201", Name = "Wine", AccountingCategory = Categories["Drinks"] },
             };
             WriteEntities(Path.Combine(entities, "entities.db"));
             PluginContext.Operations = this;
@@ -59,6 +59,10 @@ namespace FrontHost
             PluginContext.Integration = this;
             PluginContext.Log = this;
         }
+
+        /// <summary>The same id at every start, so that saved settings keep naming the same entries.</summary>
+        private static Guid StableId(string name) =>
+            new Guid(System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(name)));
 
         public List<PaymentType> PaymentTypes { get; }
         public Dictionary<string, Guid> Categories { get; }
@@ -208,6 +212,22 @@ namespace FrontHost
         }
 
         // --- what the cashier does ---
+
+        /// <summary>
+        /// Waits (up to 10 s) until the plugin's background work has finished, as a cashier's next
+        /// action comes only after the screen has settled.
+        /// </summary>
+        public static void WaitForPluginWork()
+        {
+            System.Threading.ThreadPool.GetMaxThreads(out var max, out _);
+            for (int i = 0; i < 100; i++)
+            {
+                System.Threading.ThreadPool.GetAvailableThreads(out var available, out _);
+                if (available == max)
+                    return;
+                System.Threading.Thread.Sleep(100);
+            }
+        }
 
         public Order NewOrder()
         {

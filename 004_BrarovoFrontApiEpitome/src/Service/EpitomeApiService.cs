@@ -100,7 +100,7 @@ namespace Brarovo.Front.Api.Epitome.Service
                     // The ping request gets its own cookie, because GetRequest adds no cookie for
                     // PingAuth. Reading Token there would recurse.
                     httpWebRequest.CookieContainer.Add(new Cookie(".ASPXAUTH", _token, "/", httpWebRequest.Address.Host));
-                    httpWebRequest.GetResponse();
+                    httpWebRequest.GetResponse().Close();
                     return _token;
                 }
                 catch (Exception exception)
