@@ -78,7 +78,7 @@ namespace FrontHost
         /// Answers the plugin's modal Windows Forms dialogs on this thread from the console: prints
         /// each row of the dialog's list and selects the row read (OK), or cancels.
         /// </summary>
-        public void AnswerWindows()
+        public IDisposable AnswerWindows()
         {
             // The front calls the plugin off any UI synchronization context.
             WindowsFormsSynchronizationContext.AutoInstall = false;
@@ -105,6 +105,7 @@ namespace FrontHost
                 timer.Start();
             };
             timer.Start();
+            return timer;
         }
     }
 }

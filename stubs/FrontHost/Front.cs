@@ -213,20 +213,24 @@ namespace FrontHost
 
         // --- what the cashier does ---
 
-        /// <summary>
-        /// Waits (up to 10 s) until the plugin's background work has finished, as a cashier's next
-        /// action comes only after the screen has settled.
-        /// </summary>
-        public static void WaitForPluginWork()
+        /// <summary>The thread-pool threads at work now.</summary>
+        public static int BusyThreads()
         {
             System.Threading.ThreadPool.GetMaxThreads(out var max, out _);
-            for (int i = 0; i < 100; i++)
-            {
-                System.Threading.ThreadPool.GetAvailableThreads(out var available, out _);
-                if (available == max)
-                    return;
+            System.Threading.ThreadPool.GetAvailableThreads(out var available, out _);
+            return max - available;
+        }
+
+        /// <summary>
+        /// Waits (up to 10 s) until the plugin's background work has finished, that is until no
+        /// more pool threads are busy than before the cashier's action, as a cashier's next action
+        /// comes only after the screen has settled.
+        /// </summary>
+        public static void WaitForPluginWork(int busyBefore)
+        {
+            System.Threading.Thread.Sleep(100);
+            for (int i = 0; i < 100 && BusyThreads() > busyBefore; i++)
                 System.Threading.Thread.Sleep(100);
-            }
         }
 
         public Order NewOrder()

@@ -45,21 +45,30 @@ namespace FrontHost
             var type = assembly.GetTypes().First(t => typeof(IFrontPlugin).IsAssignableFrom(t) && !t.IsAbstract);
             var plugin = (IFrontPlugin)Activator.CreateInstance(type);
             Console.WriteLine("Loaded " + type.FullName + ". Type help for the commands.");
+            Serve(front, views);
+            plugin.Dispose();
+            return 0;
+        }
+
+        /// <summary>Takes the cashier's commands until quit or the end of the input.</summary>
+        public static void Serve(Front front, ConsoleViewManager views)
+        {
+            // The front calls the plugin off any UI synchronization context.
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            int busy = Front.BusyThreads();
             string line;
             while ((line = views.Read("front")) != null && line != "quit")
             {
                 try
                 {
                     Run(front, views, line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
-                    Front.WaitForPluginWork();
+                    Front.WaitForPluginWork(busy);
                 }
                 catch (Exception e)
                 {
                     Console.WriteLine("[front error] " + e.GetType().Name + ": " + e.Message);
                 }
             }
-            plugin.Dispose();
-            return 0;
         }
 
         public static void Run(Front front, ConsoleViewManager views, string[] words)
