@@ -470,7 +470,7 @@ namespace Brarovo.Front.Api.Epitome
             {
                 var paytypesListPopupList = new List<string>();
 
-                // The index comes straight from the chooser in SetupPayments. It is read again on
+                // SetupPayments passes the entry's position in the list. It is read again on
                 // every pass so that edits saved in nested menus are shown.
                 var selectedPaymentsRoomsAccount = Services.DriverSettings.PaymentsRoomsAccounts[selectedListPayments];
 

@@ -17,7 +17,6 @@ using Brarovo.Front.Api.Extensions;
 using Brarovo.Front.Api.BrisaNex.Data;
 using Brarovo.Front.Api.BrisaNex.Resources;
 using Brarovo.Front.Api.BrisaNex.Service;
-using Brarovo.Front.Api.BrisaNex.Service.Services;
 using Brarovo.Front.Api.BrisaNex.Settings;
 
 namespace Brarovo.Front.Api.BrisaNex
@@ -44,7 +43,7 @@ namespace Brarovo.Front.Api.BrisaNex
         {
             // This check reads the settings before Load is called below, so it uses whatever
             // values are already held in memory.
-            if (BrisaNexGlobalSettings.PrintAdditionalBillCheck)
+            if (Services.BrisaNexGlobalSettings.PrintAdditionalBillCheck)
             {
                 var billBuilder = new BillChequeBuilder(order, paymentItem, pos, os);
                 var billSlipData = billBuilder.Build();
@@ -80,15 +79,15 @@ namespace Brarovo.Front.Api.BrisaNex
 
             // Settings are reloaded on every payment so edits made while the plugin runs take
             // effect without a restart.
-            BrisaNexGlobalSettings.Load();
-            if (!BrisaNexGlobalSettings.CheckSettingsWithMessage())
+            Services.BrisaNexGlobalSettings.Load();
+            if (!Services.BrisaNexGlobalSettings.CheckSettingsWithMessage())
             {
                 string msg;
-                BrisaNexGlobalSettings.CheckSettingsWithWindow(viewManager, out msg);
+                Services.BrisaNexGlobalSettings.CheckSettingsWithWindow(viewManager, out msg);
                 throw new PaymentActionCancelledException(msg, false);
             }
             
-            if (!BrisaNexGlobalSettings.CheckPaymentSettings(paymentItem.Type.Id))
+            if (!Services.BrisaNexGlobalSettings.CheckPaymentSettings(paymentItem.Type.Id))
             {
                 viewManager.ShowErrorPopup(BrisaNexLocalResources.ErrorPayIsntConfigured);
                 throw new PaymentActionCancelledException(BrisaNexLocalResources.ErrorPayIsntConfigured, false);
@@ -104,7 +103,7 @@ namespace Brarovo.Front.Api.BrisaNex
             // "0" is sent as the folio when the order matches no room account setting; a matching
             // setting overrides it with its default point of sale.
             var folioId = "0";
-            BrisaNexServiceClient.GetFolioSettingForBrisaNexPayment(order, out PaymentRoomAccount findPayment);
+            Services.BrisaNexServiceClient.GetFolioSettingForBrisaNexPayment(order, out PaymentRoomAccount findPayment);
             if (findPayment != null)
                 folioId = findPayment.DefaultPointOfSale;
             var externalDataKey = "brisaNexGuestExternalData";
@@ -118,10 +117,10 @@ namespace Brarovo.Front.Api.BrisaNex
             // The guest may still be null here if the stored JSON has no guest; it is passed on to
             // Pay as is.
             BrisaNexGuest guest = externalData?.Guest;
-            var chequeNumber = BrisaNexServiceClient.GenerateChequeNumber(pos.CashRegister, order);
+            var chequeNumber = Services.BrisaNexServiceClient.GenerateChequeNumber(pos.CashRegister, order);
             // The charge is sent to the hotel system before the rollback data is stored; if Pay
             // throws, no rollback data is set.
-            BrisaNexServiceClient.Pay(guest, order, chequeNumber, folioId, true);
+            Services.BrisaNexServiceClient.Pay(guest, order, chequeNumber, folioId, true);
             // The cheque number is kept as rollback data so that Return can send a correction for
             // exactly this charge later.
             context.SetRollbackData(chequeNumber);
@@ -133,7 +132,7 @@ namespace Brarovo.Front.Api.BrisaNex
         public void OnPaymentAdded(IOrder order, IPaymentItem paymentItem, IUser cashier, IOperationService operations, 
             IReceiptPrinter printer, IViewManager vm, IPaymentDataContext context)
         {
-            BrisaNexGlobalSettings.Load();
+            Services.BrisaNexGlobalSettings.Load();
             
             // Room payments cannot be combined with other payments, so a second payment of any
             // kind causes the new item to be removed at once.
@@ -150,7 +149,7 @@ namespace Brarovo.Front.Api.BrisaNex
             {
                 // With no guest yet, the cashier is asked to attach one; the result is checked
                 // again below after the order is re-read.
-                BrisaNexService.AttachGuestToPayment(order, operations, vm);
+                Services.BrisaNexService.AttachGuestToPayment(order, operations, vm);
             }
             else
             {
@@ -194,7 +193,7 @@ namespace Brarovo.Front.Api.BrisaNex
         {
             // Refunds without an order are refused for every payment type configured as a room
             // account; other types pass through untouched.
-            if (BrisaNexGlobalSettings.PaymentsRoomsAccounts.Any(x => x.PaymentTypeId == paymentTypeId))
+            if (Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.Any(x => x.PaymentTypeId == paymentTypeId))
                 throw new PaymentActionCancelledException(BrisaNexLocalResources.ErrRefundNotAllowedForTorvitro, false);
         }
 
@@ -229,7 +228,7 @@ namespace Brarovo.Front.Api.BrisaNex
         /// </summary>
         private void Return(Guid? orderId, IPaymentDataContext context)
         {
-            BrisaNexServiceClient.Correct(context.GetRollbackData(), "0", orderId);
+            Services.BrisaNexServiceClient.Correct(context.GetRollbackData(), "0", orderId);
         }
 
         public void Init()
@@ -255,7 +254,7 @@ namespace Brarovo.Front.Api.BrisaNex
 
         public BeforeDoCheckActionResult BeforeDoCheckAction(ChequeTask chequeTask, ICashRegisterInfo device, CashRegisterChequeExtensions chequeExtensions, IViewManager vm)
         {
-            BrisaNexGlobalSettings.Load();
+            Services.BrisaNexGlobalSettings.Load();
 
             // Only product refunds are checked; an order paid in part by a room account payment
             // type cannot be refunded this way.
@@ -266,11 +265,11 @@ namespace Brarovo.Front.Api.BrisaNex
                     PluginContext.Log.Info($"BeforeDoCheckAction: Checking if partial refund is allowed for order {chequeTask.OrderId}");
 
                     var originalOrder = PluginContext.Operations.GetPastOrder(chequeTask.OrderId);
-                    var torvitroPaymentTypeIds = BrisaNexGlobalSettings.PaymentsRoomsAccounts
+                    var torvitroPaymentTypeIds = Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts
                         .Select(x => x.PaymentTypeId).ToHashSet();
 
                     bool hasTorvitroPayment = originalOrder.Payments.Any(p =>
-                        torvitroPaymentTypeIds.Contains(p.PaymentType.Id));
+                        torvitroPaymentTypeIds.Contains(p.Type.Id));
 
                     if (hasTorvitroPayment)
                         throw new PaymentActionCancelledException(
@@ -288,10 +287,10 @@ namespace Brarovo.Front.Api.BrisaNex
 
             // Settings are only required here when payments without a folio are sent, because only
             // then does AfterDoCheckAction need them for guestless orders.
-            if (BrisaNexGlobalSettings.SendPayWithOutFolio && !BrisaNexGlobalSettings.CheckSettingsWithMessage())
+            if (Services.BrisaNexGlobalSettings.SendPayWithOutFolio && !Services.BrisaNexGlobalSettings.CheckSettingsWithMessage())
             {
                 string msg;
-                BrisaNexGlobalSettings.CheckSettingsWithWindow(vm, out msg);
+                Services.BrisaNexGlobalSettings.CheckSettingsWithWindow(vm, out msg);
                 throw new PaymentActionCancelledException(msg, false);
             }
             // Null means the plugin adds nothing to the cheque.
@@ -314,11 +313,11 @@ namespace Brarovo.Front.Api.BrisaNex
             // Refund cheques are never uploaded to the hotel system.
             if (chequeTask.IsRefund)
                 return;
-            BrisaNexGlobalSettings.Load();
-            if (!BrisaNexGlobalSettings.CheckSettingsWithMessage())
+            Services.BrisaNexGlobalSettings.Load();
+            if (!Services.BrisaNexGlobalSettings.CheckSettingsWithMessage())
             {
                 string msg;
-                BrisaNexGlobalSettings.CheckSettingsWithWindow(vm, out msg);
+                Services.BrisaNexGlobalSettings.CheckSettingsWithWindow(vm, out msg);
                 throw new PaymentActionCancelledException(msg, false);
             }
 
@@ -340,12 +339,12 @@ namespace Brarovo.Front.Api.BrisaNex
                 if (guestJsonData == null) return;
                 var externalData = JsonConvert.DeserializeObject<BrisaNexExternalDataInOrder>(guestJsonData);
                 BrisaNexGuest guest = externalData?.Guest;
-                var chequeNumber = BrisaNexServiceClient.GenerateChequeNumber(device, order);
+                var chequeNumber = Services.BrisaNexServiceClient.GenerateChequeNumber(device, order);
                 
                 // Here the default folio comes from the local point of sale setting, unlike Pay,
                 // which uses "0".
-                var folioId = BrisaNexLocalSettings.PointOfSale.ToString();
-                BrisaNexServiceClient.GetFolioSettingForBrisaNexPayment(order, out PaymentRoomAccount findPayment);
+                var folioId = Services.BrisaNexLocalSettings.PointOfSale.ToString();
+                Services.BrisaNexServiceClient.GetFolioSettingForBrisaNexPayment(order, out PaymentRoomAccount findPayment);
                 if (findPayment != null)
                     folioId = findPayment.DefaultPointOfSale;
 
@@ -353,11 +352,11 @@ namespace Brarovo.Front.Api.BrisaNex
                 // with a guest is sent unless every payment is city ledger.
                 if (guest == null)
                 {
-                    if (BrisaNexGlobalSettings.SendPayWithOutFolio)
-                        BrisaNexServiceClient.UploadPayment(folioId, order, chequeNumber, chequeTask.CashierName);
+                    if (Services.BrisaNexGlobalSettings.SendPayWithOutFolio)
+                        Services.BrisaNexServiceClient.UploadPayment(folioId, order, chequeNumber, chequeTask.CashierName);
                 }
                 else if (!isAllCityLedger)
-                    BrisaNexServiceClient.UploadPayment(guest, folioId, order, chequeNumber, chequeTask.CashierName);
+                    Services.BrisaNexServiceClient.UploadPayment(guest, folioId, order, chequeNumber, chequeTask.CashierName);
             }
         }
         public void AfterZReport(ICashRegisterInfo device, PostResult result, IUser authUser, IViewManager viewManager)

@@ -66,6 +66,7 @@ namespace Brarovo.Front.Api.BrisaNex
             // processor is prepared before it is registered as a cheque task processor.
             _brisaNexPaymentProcessor.Init();
             Services.BrisaNexGlobalSettings.Init();
+            Services.BrisaNexLocalSettings.Init();
             // CheckSettingsWithMessage runs once per plugin load. It reports invalid settings to
             // staff while still letting the plugin load.
             Services.BrisaNexGlobalSettings.CheckSettingsWithMessage();
@@ -138,6 +139,7 @@ namespace Brarovo.Front.Api.BrisaNex
             if (!PluginContext.Operations.GetHostTerminalSettings().IsMainTerminal)
             {
                 viewManager.ShowErrorPopup(BrisaNexLocalResources.ConfigurationAvailableOnlyOnMainCash);
+                return;
             }
             IInputDialogResult inputResult;
             // This holds the text of the last connection test. Editing the address, login or
@@ -352,7 +354,9 @@ namespace Brarovo.Front.Api.BrisaNex
                 }
                 else
                 {
-                    SetupPaymentsEdit(viewManager, braratroExternalPayments, operatorSelected);
+                    // The menu lists only entries whose payment type still exists.
+                    var listed = Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.Where(x => braratroExternalPayments.Any(p => p.Id == x.PaymentTypeId)).ToList();
+                    SetupPaymentsEdit(viewManager, braratroExternalPayments, Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.IndexOf(listed[operatorSelected]));
                 }
             }
         }
@@ -435,7 +439,7 @@ namespace Brarovo.Front.Api.BrisaNex
             {
                 var paymentMenu = new List<string>();
 
-                // The chooser index is used directly as an index into PaymentsRoomsAccounts.
+                // SetupPayments passes the entry's position in PaymentsRoomsAccounts.
                 var selectedPaymentsRoomsAccount = Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts[selectedListPayments];
                 var payment = braratroExternalPayments.FirstOrDefault(x => x.Id == selectedPaymentsRoomsAccount.PaymentTypeId);
                 paymentMenu.Add(BrisaNexLocalResources.PointOfSale + ": " + selectedPaymentsRoomsAccount.DefaultPointOfSale);
@@ -514,8 +518,10 @@ namespace Brarovo.Front.Api.BrisaNex
                 }
                 else
                 {
-                    // The chooser index is passed as a position in AccountCategoriesToFolio.
-                    SetupPaymentAccountsEdit(viewManager, selectedPaymentsRoomsAccount.AccountCategoriesToFolio, operatorSelected);
+                    // The menu lists only entries whose category is still known; the position passed
+                    // is that entry's in AccountCategoriesToFolio.
+                    var listed = selectedPaymentsRoomsAccount.AccountCategoriesToFolio.Where(x => braratroBuhAccounts.Any(a => a.Id == x.AccountId)).ToList();
+                    SetupPaymentAccountsEdit(viewManager, selectedPaymentsRoomsAccount.AccountCategoriesToFolio, selectedPaymentsRoomsAccount.AccountCategoriesToFolio.IndexOf(listed[operatorSelected]));
                 }
             }
         }

@@ -1,4 +1,4 @@
-using Brarovo.Front.Api.BrisaNex.Service.Services;
+using Brarovo.Front.Api.BrisaNex.Service;
 
 namespace Brarovo.Front.Api.BrisaNex
 {

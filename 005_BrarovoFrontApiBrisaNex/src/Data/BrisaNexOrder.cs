@@ -8,7 +8,7 @@ using Brarovo.Front.Api.Data.Orders;
 using Brarovo.Front.Api.Data.Payments;
 using Brarovo.Front.Api.Exceptions;
 using Brarovo.Front.Api.BrisaNex.Resources;
-using Brarovo.Front.Api.BrisaNex.Service.Services;
+using Brarovo.Front.Api.BrisaNex.Service;
 using Brarovo.Front.Api.BrisaNex.Settings;
 
 namespace Brarovo.Front.Api.BrisaNex.Data
@@ -283,7 +283,7 @@ namespace Brarovo.Front.Api.BrisaNex.Data
 
             if (paymentItem.Type.Kind == PaymentTypeKind.Card) return "CreditCard";
 
-            return (BrisaNexGlobalSettings.PaymentsRoomsAccounts.Select(x => x.PaymentTypeId)
+            return (Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.Select(x => x.PaymentTypeId)
                 .Contains(paymentItem.Type.Id))
                 ? "Folio"
                 : "Other";
@@ -291,7 +291,7 @@ namespace Brarovo.Front.Api.BrisaNex.Data
 
         public static PaymentRoomAccount GetDefaultPaymentTypeForAccount()
         {
-            var defaultPaymentTypeForAccounts = BrisaNexGlobalSettings.PaymentsRoomsAccounts.FirstOrDefault(x => x.PaymentTypeId == BrisaNexLocalSettings.PaytypeForAccounts);
+            var defaultPaymentTypeForAccounts = Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.FirstOrDefault(x => x.PaymentTypeId == Services.BrisaNexLocalSettings.PaytypeForAccounts);
 
             if (defaultPaymentTypeForAccounts == null)
             {
@@ -307,21 +307,21 @@ namespace Brarovo.Front.Api.BrisaNex.Data
         {
             var result = "0";
             var folioType = payments.FirstOrDefault(x => GetPaymentType(x) == "Folio");
-            if (!BrisaNexGlobalSettings.PaymentsRoomsAccounts.Any())
+            if (!Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.Any())
             {
                 return result;
             }
 
             var settings = (folioType == null
                 ? GetDefaultPaymentTypeForAccount()
-                : BrisaNexGlobalSettings.PaymentsRoomsAccounts.FirstOrDefault(x => x.PaymentTypeId == folioType.Type.Id));
+                : Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.FirstOrDefault(x => x.PaymentTypeId == folioType.Type.Id));
 
             if (settings == null)
             {
                 throw new PaymentActionCancelledException(BrisaNexLocalResources.ErrorNodefaultSettingsForAccCategs);
             }
 
-            var defAccount = DbServiceClient.AccountingCategories.FirstOrDefault(x => x.Name == "Товар");
+            var defAccount = Services.DbServiceClient.AccountingCategories.FirstOrDefault(x => x.Name == "Товар");
             if (defAccount == null)
             {
                 throw new Exception("Нет данных бух.счета по умолчанию Товары.");
@@ -335,7 +335,7 @@ namespace Brarovo.Front.Api.BrisaNex.Data
 
             result = defAccCat.GroupArticleNo;
 
-            var productCategory = DbServiceClient.GetAccountingCategoryForProduct(productId);
+            var productCategory = Services.DbServiceClient.GetAccountingCategoryForProduct(productId);
             if (!productCategory.HasValue)
             {
                 return result;

@@ -3,7 +3,7 @@ using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 using Brarovo.Front.Api.BrisaNex.Resources;
-using Brarovo.Front.Api.BrisaNex.Service.Services;
+using Brarovo.Front.Api.BrisaNex.Service;
 using ILog = Brarovo.Front.Api.Log.ILog;
 
 namespace Brarovo.Front.Api.BrisaNex.Settings
@@ -72,7 +72,7 @@ namespace Brarovo.Front.Api.BrisaNex.Settings
 		{
 			// PaytypeForAccounts is never kept as edited: each save derives it again from the
 			// outlet number.
-			PaytypeForAccounts = BrisaNexGlobalSettings.GetPayTypeIdByPoS(PointOfSale.ToString());
+			PaytypeForAccounts = Services.BrisaNexGlobalSettings.GetPayTypeIdByPoS(PointOfSale.ToString());
 			_configPath = PluginContext.Integration.GetConfigsDirectoryPath();
 			string configPath = Path.Combine(_configPath, ConfigFileNameLocal);
 			
