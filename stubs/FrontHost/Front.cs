@@ -178,9 +178,57 @@ namespace FrontHost
 
         public bool Print(ReceiptSlip slip)
         {
-            Printed.Add(slip.Doc.ToString());
-            output.WriteLine("[printer]" + Environment.NewLine + slip.Doc);
+            var text = string.Join(Environment.NewLine, SlipLines(slip.Doc));
+            Printed.Add(text);
+            output.WriteLine("[printer]" + Environment.NewLine + text);
             return true;
+        }
+
+        /// <summary>The slip's "doc" markup as the lines of a 42-character receipt printer.</summary>
+        private static IEnumerable<string> SlipLines(System.Xml.Linq.XElement doc)
+        {
+            const int width = 42;
+            string Pair(string left, string right) => left + right.PadLeft(Math.Max(1, width - left.Length));
+            foreach (var element in doc.Elements())
+            {
+                switch (element.Name.LocalName)
+                {
+                    case "center":
+                        yield return element.Value.PadLeft((width + element.Value.Length) / 2);
+                        break;
+                    case "pair":
+                        yield return Pair((string)element.Attribute("left"), (string)element.Attribute("right"));
+                        break;
+                    case "np":
+                        yield return "";
+                        break;
+                    case "table":
+                        int columns = element.Element("columns").Elements().Count();
+                        var row = new List<string>();
+                        foreach (var cell in element.Element("cells").Elements())
+                        {
+                            if (cell.Name.LocalName == "linecell")
+                            {
+                                yield return new string('-', width);
+                                continue;
+                            }
+                            var pair = cell.Element("pair");
+                            row.Add(pair != null ? Pair((string)pair.Attribute("left"), (string)pair.Attribute("right")) : cell.Value);
+                            row.AddRange(Enumerable.Repeat("", (int?)cell.Attribute("colspan") - 1 ?? 0));
+                            if (row.Count >= columns)
+                            {
+                                yield return row.Count == columns && pair == null
+                                    ? Pair(row[0], string.Join(" ", row.Skip(1).Where(c => c.Length > 0)))
+                                    : row[0];
+                                row.Clear();
+                            }
+                        }
+                        break;
+                    default:
+                        yield return element.Value;
+                        break;
+                }
+            }
         }
 
         public void Info(string message) => output.WriteLine("[info] " + message);
