@@ -351,6 +351,22 @@ namespace FrontHost
             return true;
         }
 
+        /// <summary>Returns a sum of a payment type with no order; false when the plugin refused.</summary>
+        public bool ReturnWithoutOrder(PaymentType type, decimal sum, IViewManager viewManager)
+        {
+            try
+            {
+                if (Serves(type))
+                    PaymentProcessor.ReturnPaymentWithoutOrder(sum, null, type.Id, Register, Cashier, this, viewManager);
+                return true;
+            }
+            catch (PaymentActionCancelledException e)
+            {
+                viewManager.ShowErrorPopup(e.Message);
+                return false;
+            }
+        }
+
         /// <summary>Returns the plugin's payments of a closed order.</summary>
         public void ReturnPayment(Order order, IViewManager viewManager, bool emergency = false)
         {

@@ -25,6 +25,7 @@ namespace FrontHost
   product-refund      print a product-refund cheque of the current order
   return              return the plugin's payments of the current order
   cancel              emergency-cancel the plugin's payments of the current order
+  return-without-order N SUM   return a sum of payment type N with no order
   main yes|no         make this terminal the main one or not
   show                show the current order
   quit                unload the plugin and stop";
@@ -101,6 +102,9 @@ namespace FrontHost
                     break;
                 case "return": front.ReturnPayment(order, views); Console.WriteLine("returned"); break;
                 case "cancel": front.ReturnPayment(order, views, emergency: true); Console.WriteLine("cancelled"); break;
+                case "return-without-order":
+                    Console.WriteLine(front.ReturnWithoutOrder(front.PaymentTypes[Arg(1)], decimal.Parse(words[2]), views) ? "returned" : "return refused");
+                    break;
                 case "main": front.IsMainTerminal = words[1] == "yes"; break;
                 case "show": Show(front.CurrentOrder); break;
                 default: Console.WriteLine("unknown command; type help"); break;

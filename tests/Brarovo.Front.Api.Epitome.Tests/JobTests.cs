@@ -1,3 +1,5 @@
+using Brarovo.Front.Api.Epitome;
+using PluginTests;
 using System.Linq;
 using Brarovo.Front.Api.Epitome.Service;
 using Xunit;
@@ -10,7 +12,7 @@ namespace EpitomeTests
         [Fact]
         public void LoadRegistersAndWarnsOfEmptySettings()
         {
-            var plugin = new Plugin();
+            var plugin = new PluginSession<EpitomePlugin>();
             Assert.Contains("[message Epitome] The hotel plugin needs setting up", plugin.Output.ToString());
             Assert.NotNull(plugin.Front.PaymentProcessor);
             Assert.Equal(new[] { "Guest" }, plugin.Front.OrderButtons.Keys.ToArray());
@@ -23,7 +25,7 @@ namespace EpitomeTests
         [Fact]
         public void SettingsMenuSetsTheServerAndTestsTheConnection()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 plugin.Run("menu 0", "0", plugin.HotelUrl, "1", "cashier", "2", "wrong", "3", "2", "secret", "3", "c");
                 var output = plugin.Output.ToString();
@@ -37,7 +39,7 @@ namespace EpitomeTests
         [Fact]
         public void SettingsMenuMapsPaymentTypesAndCategories()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 plugin.Run("menu 0", "5", "0", "0", "0", "0", "7", "1", "0", "0", "GA-1", "c", "1", "0", "1", "0", "GA-2", "c", "1", "1", "c",
                            "c", "c", "4", "0", "1", "0", "c", "c");
@@ -56,7 +58,7 @@ namespace EpitomeTests
         [Fact]
         public void GuestIsAttachedChangedDetachedOrNotFound()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 plugin.Configure();
                 plugin.Run("order", "button 0", "101", "1");
@@ -76,7 +78,7 @@ namespace EpitomeTests
         [Fact]
         public void RoomPaymentNeedsAGuestAndStandsAlone()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 plugin.Configure();
                 plugin.Run("order", "add 0 1 10", "payment 2 10", "!cancel");
@@ -92,7 +94,7 @@ namespace EpitomeTests
         [Fact]
         public void PayChargesTheRoom()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 plugin.Configure();
                 plugin.Run("order", "add 0 2 10", "add 2 1 5", "button 0", "101", "0", "payment 2 25", "y", "pay");
@@ -104,7 +106,7 @@ namespace EpitomeTests
         [Fact]
         public void ChequeUploadsTheReceipt()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 plugin.Configure();
                 plugin.Run("order", "add 0 1 10", "button 0", "101", "0", "payment 2 10", "y", "pay", "cheque");
@@ -116,7 +118,7 @@ namespace EpitomeTests
         [Fact]
         public void ReturnAndEmergencyCancelCorrectTheCharge()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 plugin.Configure();
                 plugin.Run("order", "add 0 1 10", "button 0", "101", "0", "payment 2 10", "y", "pay", "return");

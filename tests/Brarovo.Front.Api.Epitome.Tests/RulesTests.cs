@@ -4,7 +4,9 @@ using Brarovo.Front.Api.Data.Payments;
 using Brarovo.Front.Api.Epitome;
 using Brarovo.Front.Api.Epitome.Data;
 using Brarovo.Front.Api.Epitome.Service;
+using Brarovo.Front.Api.Epitome;
 using FrontHost;
+using PluginTests;
 using Xunit;
 
 namespace EpitomeTests
@@ -14,7 +16,7 @@ namespace EpitomeTests
         [Fact]
         public void OrderForTheHotelCoversEveryItemKindRoundsTheLastItemAndTakesChangeOffCash()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 plugin.Configure();
                 var front = plugin.Front;
@@ -49,7 +51,7 @@ namespace EpitomeTests
         [Fact]
         public void OrderWithAnUnmappedAccountsPaymentTypeIsNull()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 plugin.Configure();
                 Services.DriverSettings.PaytypeForAccounts = Guid.NewGuid();
@@ -62,7 +64,7 @@ namespace EpitomeTests
         [Fact]
         public void PaymentsAreClassifiedByKindAndMapping()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 string Kind(PaymentTypeKind kind) => EpitomePayment.GetPaymentType(new PaymentItem { Type = plugin.Type(kind) });
                 Assert.Equal("Other", Kind(PaymentTypeKind.External));
@@ -81,7 +83,7 @@ namespace EpitomeTests
         [Fact]
         public void SettingsChecksNameEachGapAndSurviveAReload()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 var settings = Services.DriverSettings;
                 Assert.False(settings.CheckSettings(out var empty));
@@ -105,7 +107,7 @@ namespace EpitomeTests
         [Fact]
         public void DatabaseCategoriesAndProductsAreRead()
         {
-            using (var plugin = new Plugin())
+            using (var plugin = new PluginSession<EpitomePlugin>())
             {
                 var db = Services.DbServiceClient;
                 Assert.Equal(new[] { "Drinks", "Товар" }, db.AccountingCategories.Select(c => c.Name).OrderBy(n => n).ToArray());
