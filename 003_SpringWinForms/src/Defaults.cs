@@ -25,6 +25,7 @@ namespace Spring.WinForms
         public Control View { get; set; }
         public string Title { get; set; }
         public Bitmap Icon { get; set; }
+        public string Workspace { get; set; } = "ToolboxWorkspace";
     }
 
     /// <summary>

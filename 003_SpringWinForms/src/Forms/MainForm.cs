@@ -23,7 +23,9 @@ namespace Spring.WinForms.Forms
 
         public void SetMenu(MenuStrip menuStrip)
         {
-            this.toolStripContainer1.TopToolStripPanel.Controls.Add(menuStrip);
+            // The menu docks above the tool strip container, whose top panel shows one row only.
+            this.Controls.Add(menuStrip);
+            this.MainMenuStrip = menuStrip;
         }
 
         public void SetToolbars(ToolStrip[] toolStrips)
@@ -47,11 +49,10 @@ namespace Spring.WinForms.Forms
                         // The callback maps each persisted content string to a view; a null view
                         // leaves that panel out of the restored layout.
                         ViewInfo viewInfo = ddc(s);
-                        if (viewInfo.View != null)
+                        if (viewInfo?.View != null)
                         {
-                            // Every restored view goes into the toolbox workspace, whatever kind
-                            // of panel it was saved from.
-                            IWorkspace workspace = App.Instance.Workspaces["ToolboxWorkspace"];
+                            // Each restored view goes into the workspace its ViewInfo names.
+                            IWorkspace workspace = App.Instance.Workspaces[viewInfo.Workspace];
                             DockContent dockContent = ((IDockWorkspace)workspace).CreateContent(viewInfo.View);
 
                             dockContent.TabText = viewInfo.Title;

@@ -56,11 +56,23 @@ namespace Spring.WinForms.Menu
 
             if (command.TextColor != null)
                 item.ForeColor = command.TextColor.Value;
+            FitToolbar();
         }
 
         private void VisibleChanged(object sender, EventArgs e)
         {
             item.Visible = command.Visible;
+            FitToolbar();
+        }
+
+        /// <summary>
+        /// A toolbar in the tool strip panel is resized to its items, which Mono leaves to the
+        /// first layout, so an item shown again or renamed does not overflow.
+        /// </summary>
+        private void FitToolbar()
+        {
+            if (item.Owner != null && !(item.Owner is ToolStripDropDown))
+                item.Owner.Size = item.Owner.GetPreferredSize(Size.Empty);
         }
 
         private void EnabledChanged(object sender, EventArgs e)

@@ -71,12 +71,12 @@ namespace Spring.WinForms.Menu
                     break;
                 case CommandType.Combobox:
                     newItem = new ToolStripComboBox();
-                    if (!node.HaveChilds)
-                    {
-                        new ComboboxCommandObserver(node.Command, (ToolStripComboBox)newItem);
-                        App.Instance.Commands.Register(node.Id, node.Command);
-                    }
-                    CreateMenu((ToolStripDropDownItem)newItem, node, text);
+                    // As on toolbars, the command gets the combo box and is initialised before the
+                    // observer is attached; a combo box has no drop-down items of its own.
+                    ((Commands.IComboboxCommand)node.Command).Combobox = ((ToolStripComboBox)newItem).ComboBox;
+                    ((Commands.IComboboxCommand)node.Command).Init();
+                    new ComboboxCommandObserver(node.Command, (ToolStripComboBox)newItem);
+                    App.Instance.Commands.Register(node.Id, node.Command);
                     break;
                 default:
                     throw new NotSupportedException("Not supported CommandType!");

@@ -39,6 +39,9 @@ namespace Spring.WinForms.Workspaces
             base.OnViewShown(view);
             // ShowDialog blocks here until the dialog closes.
             modalForm.ShowDialog();
+            // A dialog closed by its window's X leaves the view behind; it is closed here.
+            if (views.Contains(view))
+                Close(view, true);
         }
 
         protected override void DoActivate(System.Windows.Forms.Control view)

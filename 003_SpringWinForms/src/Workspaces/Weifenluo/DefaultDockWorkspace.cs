@@ -34,7 +34,7 @@ namespace Spring.WinForms.Workspaces.Weifenluo
         public void SetControl(DockPanel container)
         {
             this.container = container;
-            container.ActiveDocumentChanged += new EventHandler(container_ActiveDocumentChanged);
+            container.ActiveContentChanged += new EventHandler(container_ActiveDocumentChanged);
         }
 
         /// <summary>
@@ -52,11 +52,9 @@ namespace Spring.WinForms.Workspaces.Weifenluo
         {
             // Assumes every content holds its view as the first child control, as GetContent
             // arranges.
-            DockContent newFocus = (DockContent)container.ActiveContent;
-            if (newFocus != null)
+            DockContent newFocus = container.ActiveContent as DockContent;
+            if (newFocus != null && contents.ContainsValue(newFocus))
                 ActiveView = newFocus.Controls[0];
-            else
-                ActiveView = null;
         }
 
         protected override void DoShow(Control view, WorkspaceParams param)
