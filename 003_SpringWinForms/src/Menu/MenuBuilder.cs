@@ -55,7 +55,7 @@ namespace Spring.WinForms.Menu
             switch (node.Type)
             {
                 case CommandType.Item:
-                    newItem = new ToolStripMenuItem(dictionaryTitle, node.Icon, null, node.HotKey);
+                    newItem = new ToolStripMenuItem(dictionaryTitle, node.Icon, null, node.HotKey) { ShortcutKeys = node.HotKey }; // Mono's constructor drops the keys
                     // Only leaf nodes get a command observer and registration; parents just host
                     // drop-downs.
                     if (!node.HaveChilds)
