@@ -299,8 +299,8 @@ namespace JetBrains.VsIntegration.SinceVs11.Progression
       var properties = new GraphPropertyCollection(schema);
 
       ourGeometryProperty = properties.AddNewProperty("Geometry", typeof(Geometry), () => new GraphMetadata(Rect.Empty, GraphMetadataOptions.Browsable));
-      ourIdProperty = properties.AddNewProperty("Id", typeof (GraphNodeId), () => new GraphMetadata(GraphMetadataOptions.Persistent | GraphMetadataOptions.Cached | GraphMetadataOptions.Browsable));
-      ourSourceLocation = properties.AddNewProperty("SourceLocation", typeof (SourceLocation), () => new GraphMetadata(GraphMetadataOptions.Persistent | GraphMetadataOptions.Cached | GraphMetadataOptions.Browsable));
+      ourIdProperty = properties.AddNewProperty("Id", typeof (GraphNodeId), () => new GraphMetadata(GraphMetadataOptions.Serializable | GraphMetadataOptions.Browsable));
+      ourSourceLocation = properties.AddNewProperty("SourceLocation", typeof (SourceLocation), () => new GraphMetadata(GraphMetadataOptions.Serializable | GraphMetadataOptions.Browsable));
     }
   }
 

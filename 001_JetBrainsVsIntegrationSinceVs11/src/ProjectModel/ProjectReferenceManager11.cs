@@ -6,6 +6,7 @@ using JetBrains.Application;
 using JetBrains.DataFlow;
 using JetBrains.ProjectModel;
 using JetBrains.ProjectModel.Caches;
+using JetBrains.ProjectModel.Properties.VB;
 using JetBrains.ProjectModel.References.Impl;
 using JetBrains.ProjectModel.Update;
 using JetBrains.ProjectModel.Update.SdkReferences;
@@ -16,6 +17,7 @@ using JetBrains.VsIntegration.DevTen.ProjectModel;
 using JetBrains.VsIntegration.Interop.Declarations.VsShell;
 using JetBrains.VsIntegration.Interop.Shim.Shell;
 using JetBrains.VsIntegration.ProjectModel;
+using Microsoft.VisualStudio;
 using Microsoft.VisualStudio.Shell.Interop;
 using VSLangProj;
 using VSLangProj80;
@@ -120,7 +122,7 @@ namespace JetBrains.VsIntegration.SinceVs11.ProjectModel
       {
         // Only SDK references get an SDK descriptor; everything else goes to the base
         // implementation.
-        if (reference3 != null && reference3.RefType == (uint) prjReferenceType.prjReferenceTypeSDK)
+        if (reference3 != null && reference3.RefType == (uint) VSLangProj110.__PROJECTREFERENCETYPE2.PROJREFTYPE_SDK)
         {
           return new ProjectToSdkReferenceDescriptor(mySDKReferenceFactory, reference.Name, reference.GetReferencePath());
         }

@@ -50,8 +50,8 @@ namespace JetBrains.VsIntegration.SinceVs11.ProjectModel
     /// </summary>
     protected override TargetPlatformData GetTargetPlatformData(IVsHierarchy hierarchy)
     {
-      var winMdFileSubtypeGuid_PropId = (VSHPROPID)__VSHPROPID3.VSHPROPID_WinMDFileSubtypeGuid;
-      var winMdFileTypeName_PropId = (VSHPROPID)__VSHPROPID3.VSHPROPID_WinMDFileTypeName;
+      var winMdFileSubtypeGuid_PropId = VSHPROPID.VSHPROPID_WinMDFileSubtypeGuid;
+      var winMdFileTypeName_PropId = VSHPROPID.VSHPROPID_WinMDFileTypeName;
 
       var winMdFileSubtypeGuid = hierarchy.GetRootItem().GetProperty<string>(winMdFileSubtypeGuid_PropId);
       // A missing subtype GUID means there is no target platform data, so null is returned.

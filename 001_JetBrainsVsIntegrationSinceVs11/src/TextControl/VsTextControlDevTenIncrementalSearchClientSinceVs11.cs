@@ -28,7 +28,7 @@ namespace JetBrains.VsIntegration.SinceVs11.TextControl
         return true;
 
       // Since Vs11
-      return IsVsIncrementalSearchActive_Vs11();
+      return IsVsIncrementalSearchActive_Vs11(wpfTextView);
     }
 
     private sealed class ValueTypeNameHolder
