@@ -20,7 +20,7 @@ namespace JetBrains.VsIntegration.SinceVs11.Theming
                     // Glyph is the only Hot entry with a brush key and no color key. Anything that
                     // asks for a hot glyph color must take it from elsewhere or add a matching
                     // pair here.
-                    return _FileTabHotGlyphBrushKey ?? (_FileTabHotGlyphBrushKey = new ThemeResourceKey(Category, "FileTabHotGlyph", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabHotGlyphBrushKey ?? (_FileTabHotGlyphBrushKey = new ThemeResourceKey(Category, "FileTabHotGlyph", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             /// <summary>
@@ -34,15 +34,15 @@ namespace JetBrains.VsIntegration.SinceVs11.Theming
                 {
                     // The name string passed here is the lookup name in the theme, not the
                     // property name. Dropping the "ColorKey" suffix is deliberate, because the
-                    // ForegroundColor type is what tells the two halves of a pair apart.
-                    return _FileTabHotGradientBottomColorKey ?? (_FileTabHotGradientBottomColorKey = new ThemeResourceKey(Category, "FileTabHotGradientBottom", ThemeResourceKeyType.ForegroundColor));
+                    // Color or Brush type is what tells the two halves of a pair apart.
+                    return _FileTabHotGradientBottomColorKey ?? (_FileTabHotGradientBottomColorKey = new ThemeResourceKey(Category, "FileTabHotGradientBottom", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabHotGradientBottomBrushKey
             {
                 get
                 {
-                    return _FileTabHotGradientBottomBrushKey ?? (_FileTabHotGradientBottomBrushKey = new ThemeResourceKey(Category, "FileTabHotGradientBottom", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabHotGradientBottomBrushKey ?? (_FileTabHotGradientBottomBrushKey = new ThemeResourceKey(Category, "FileTabHotGradientBottom", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             /// <summary>
@@ -54,42 +54,42 @@ namespace JetBrains.VsIntegration.SinceVs11.Theming
             {
                 get
                 {
-                    return _FileTabHotGradientTopColorKey ?? (_FileTabHotGradientTopColorKey = new ThemeResourceKey(Category, "FileTabHotGradientTop", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabHotGradientTopColorKey ?? (_FileTabHotGradientTopColorKey = new ThemeResourceKey(Category, "FileTabHotGradientTop", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabHotGradientTopBrushKey
             {
                 get
                 {
-                    return _FileTabHotGradientTopBrushKey ?? (_FileTabHotGradientTopBrushKey = new ThemeResourceKey(Category, "FileTabHotGradientTop", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabHotGradientTopBrushKey ?? (_FileTabHotGradientTopBrushKey = new ThemeResourceKey(Category, "FileTabHotGradientTop", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabHotTextColorKey
             {
                 get
                 {
-                    return _FileTabHotTextColorKey ?? (_FileTabHotTextColorKey = new ThemeResourceKey(Category, "FileTabHotText", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabHotTextColorKey ?? (_FileTabHotTextColorKey = new ThemeResourceKey(Category, "FileTabHotText", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabHotTextBrushKey
             {
                 get
                 {
-                    return _FileTabHotTextBrushKey ?? (_FileTabHotTextBrushKey = new ThemeResourceKey(Category, "FileTabHotText", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabHotTextBrushKey ?? (_FileTabHotTextBrushKey = new ThemeResourceKey(Category, "FileTabHotText", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabInactiveBorderColorKey
             {
                 get
                 {
-                    return _FileTabInactiveBorderColorKey ?? (_FileTabInactiveBorderColorKey = new ThemeResourceKey(Category, "FileTabInactiveBorder", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabInactiveBorderColorKey ?? (_FileTabInactiveBorderColorKey = new ThemeResourceKey(Category, "FileTabInactiveBorder", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabInactiveBorderBrushKey
             {
                 get
                 {
-                    return _FileTabInactiveBorderBrushKey ?? (_FileTabInactiveBorderBrushKey = new ThemeResourceKey(Category, "FileTabInactiveBorder", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabInactiveBorderBrushKey ?? (_FileTabInactiveBorderBrushKey = new ThemeResourceKey(Category, "FileTabInactiveBorder", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             /// <summary>
@@ -101,144 +101,143 @@ namespace JetBrains.VsIntegration.SinceVs11.Theming
             {
                 get
                 {
-                    // Every key in this class uses a Foreground type, even for names that end in
-                    // Background. The name says which part of the tab the color paints; the key
-                    // type says which half of the theme entry is read. Changing the type to a
-                    // Background one would read a different value under the same name.
-                    return _FileTabInactiveDocumentBorderBackgroundColorKey ?? (_FileTabInactiveDocumentBorderBackgroundColorKey = new ThemeResourceKey(Category, "FileTabInactiveDocumentBorderBackground", ThemeResourceKeyType.ForegroundColor));
+                    // Every key in this class uses a Background type, as the served tables do. The
+                    // name says which part of the tab the color paints; the key type says which
+                    // half of the theme entry is read.
+                    return _FileTabInactiveDocumentBorderBackgroundColorKey ?? (_FileTabInactiveDocumentBorderBackgroundColorKey = new ThemeResourceKey(Category, "FileTabInactiveDocumentBorderBackground", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabInactiveDocumentBorderBackgroundBrushKey
             {
                 get
                 {
-                    return _FileTabInactiveDocumentBorderBackgroundBrushKey ?? (_FileTabInactiveDocumentBorderBackgroundBrushKey = new ThemeResourceKey(Category, "FileTabInactiveDocumentBorderBackground", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabInactiveDocumentBorderBackgroundBrushKey ?? (_FileTabInactiveDocumentBorderBackgroundBrushKey = new ThemeResourceKey(Category, "FileTabInactiveDocumentBorderBackground", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabInactiveDocumentBorderEdgeColorKey
             {
                 get
                 {
-                    return _FileTabInactiveDocumentBorderEdgeColorKey ?? (_FileTabInactiveDocumentBorderEdgeColorKey = new ThemeResourceKey(Category, "FileTabInactiveDocumentBorderEdge", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabInactiveDocumentBorderEdgeColorKey ?? (_FileTabInactiveDocumentBorderEdgeColorKey = new ThemeResourceKey(Category, "FileTabInactiveDocumentBorderEdge", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabInactiveDocumentBorderEdgeBrushKey
             {
                 get
                 {
-                    return _FileTabInactiveDocumentBorderEdgeBrushKey ?? (_FileTabInactiveDocumentBorderEdgeBrushKey = new ThemeResourceKey(Category, "FileTabInactiveDocumentBorderEdge", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabInactiveDocumentBorderEdgeBrushKey ?? (_FileTabInactiveDocumentBorderEdgeBrushKey = new ThemeResourceKey(Category, "FileTabInactiveDocumentBorderEdge", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabInactiveGlyphColorKey
             {
                 get
                 {
-                    return _FileTabInactiveGlyphColorKey ?? (_FileTabInactiveGlyphColorKey = new ThemeResourceKey(Category, "FileTabInactiveGlyph", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabInactiveGlyphColorKey ?? (_FileTabInactiveGlyphColorKey = new ThemeResourceKey(Category, "FileTabInactiveGlyph", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabInactiveGlyphBrushKey
             {
                 get
                 {
-                    return _FileTabInactiveGlyphBrushKey ?? (_FileTabInactiveGlyphBrushKey = new ThemeResourceKey(Category, "FileTabInactiveGlyph", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabInactiveGlyphBrushKey ?? (_FileTabInactiveGlyphBrushKey = new ThemeResourceKey(Category, "FileTabInactiveGlyph", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabInactiveGradientBottomColorKey
             {
                 get
                 {
-                    return _FileTabInactiveGradientBottomColorKey ?? (_FileTabInactiveGradientBottomColorKey = new ThemeResourceKey(Category, "FileTabInactiveGradientBottom", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabInactiveGradientBottomColorKey ?? (_FileTabInactiveGradientBottomColorKey = new ThemeResourceKey(Category, "FileTabInactiveGradientBottom", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabInactiveGradientBottomBrushKey
             {
                 get
                 {
-                    return _FileTabInactiveGradientBottomBrushKey ?? (_FileTabInactiveGradientBottomBrushKey = new ThemeResourceKey(Category, "FileTabInactiveGradientBottom", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabInactiveGradientBottomBrushKey ?? (_FileTabInactiveGradientBottomBrushKey = new ThemeResourceKey(Category, "FileTabInactiveGradientBottom", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabInactiveGradientTopColorKey
             {
                 get
                 {
-                    return _FileTabInactiveGradientTopColorKey ?? (_FileTabInactiveGradientTopColorKey = new ThemeResourceKey(Category, "FileTabInactiveGradientTop", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabInactiveGradientTopColorKey ?? (_FileTabInactiveGradientTopColorKey = new ThemeResourceKey(Category, "FileTabInactiveGradientTop", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabInactiveGradientTopBrushKey
             {
                 get
                 {
-                    return _FileTabInactiveGradientTopBrushKey ?? (_FileTabInactiveGradientTopBrushKey = new ThemeResourceKey(Category, "FileTabInactiveGradientTop", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabInactiveGradientTopBrushKey ?? (_FileTabInactiveGradientTopBrushKey = new ThemeResourceKey(Category, "FileTabInactiveGradientTop", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabInactiveTextColorKey
             {
                 get
                 {
-                    return _FileTabInactiveTextColorKey ?? (_FileTabInactiveTextColorKey = new ThemeResourceKey(Category, "FileTabInactiveText", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabInactiveTextColorKey ?? (_FileTabInactiveTextColorKey = new ThemeResourceKey(Category, "FileTabInactiveText", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabInactiveTextBrushKey
             {
                 get
                 {
-                    return _FileTabInactiveTextBrushKey ?? (_FileTabInactiveTextBrushKey = new ThemeResourceKey(Category, "FileTabInactiveText", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabInactiveTextBrushKey ?? (_FileTabInactiveTextBrushKey = new ThemeResourceKey(Category, "FileTabInactiveText", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveDocumentBorderBackgroundColorKey
             {
                 get
                 {
-                    return _FileTabLastActiveDocumentBorderBackgroundColorKey ?? (_FileTabLastActiveDocumentBorderBackgroundColorKey = new ThemeResourceKey(Category, "FileTabLastActiveDocumentBorderBackground", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabLastActiveDocumentBorderBackgroundColorKey ?? (_FileTabLastActiveDocumentBorderBackgroundColorKey = new ThemeResourceKey(Category, "FileTabLastActiveDocumentBorderBackground", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveDocumentBorderBackgroundBrushKey
             {
                 get
                 {
-                    return _FileTabLastActiveDocumentBorderBackgroundBrushKey ?? (_FileTabLastActiveDocumentBorderBackgroundBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveDocumentBorderBackground", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabLastActiveDocumentBorderBackgroundBrushKey ?? (_FileTabLastActiveDocumentBorderBackgroundBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveDocumentBorderBackground", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveDocumentBorderEdgeColorKey
             {
                 get
                 {
-                    return _FileTabLastActiveDocumentBorderEdgeColorKey ?? (_FileTabLastActiveDocumentBorderEdgeColorKey = new ThemeResourceKey(Category, "FileTabLastActiveDocumentBorderEdge", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabLastActiveDocumentBorderEdgeColorKey ?? (_FileTabLastActiveDocumentBorderEdgeColorKey = new ThemeResourceKey(Category, "FileTabLastActiveDocumentBorderEdge", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveDocumentBorderEdgeBrushKey
             {
                 get
                 {
-                    return _FileTabLastActiveDocumentBorderEdgeBrushKey ?? (_FileTabLastActiveDocumentBorderEdgeBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveDocumentBorderEdge", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabLastActiveDocumentBorderEdgeBrushKey ?? (_FileTabLastActiveDocumentBorderEdgeBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveDocumentBorderEdge", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveGlyphColorKey
             {
                 get
                 {
-                    return _FileTabLastActiveGlyphColorKey ?? (_FileTabLastActiveGlyphColorKey = new ThemeResourceKey(Category, "FileTabLastActiveGlyph", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabLastActiveGlyphColorKey ?? (_FileTabLastActiveGlyphColorKey = new ThemeResourceKey(Category, "FileTabLastActiveGlyph", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveGlyphBrushKey
             {
                 get
                 {
-                    return _FileTabLastActiveGlyphBrushKey ?? (_FileTabLastActiveGlyphBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveGlyph", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabLastActiveGlyphBrushKey ?? (_FileTabLastActiveGlyphBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveGlyph", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveGradientBottomColorKey
             {
                 get
                 {
-                    return _FileTabLastActiveGradientBottomColorKey ?? (_FileTabLastActiveGradientBottomColorKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientBottom", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabLastActiveGradientBottomColorKey ?? (_FileTabLastActiveGradientBottomColorKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientBottom", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveGradientBottomBrushKey
             {
                 get
                 {
-                    return _FileTabLastActiveGradientBottomBrushKey ?? (_FileTabLastActiveGradientBottomBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientBottom", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabLastActiveGradientBottomBrushKey ?? (_FileTabLastActiveGradientBottomBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientBottom", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             /// <summary>
@@ -249,56 +248,56 @@ namespace JetBrains.VsIntegration.SinceVs11.Theming
             {
                 get
                 {
-                    return _FileTabLastActiveGradientMiddle1ColorKey ?? (_FileTabLastActiveGradientMiddle1ColorKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientMiddle1", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabLastActiveGradientMiddle1ColorKey ?? (_FileTabLastActiveGradientMiddle1ColorKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientMiddle1", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveGradientMiddle1BrushKey
             {
                 get
                 {
-                    return _FileTabLastActiveGradientMiddle1BrushKey ?? (_FileTabLastActiveGradientMiddle1BrushKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientMiddle1", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabLastActiveGradientMiddle1BrushKey ?? (_FileTabLastActiveGradientMiddle1BrushKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientMiddle1", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveGradientMiddle2ColorKey
             {
                 get
                 {
-                    return _FileTabLastActiveGradientMiddle2ColorKey ?? (_FileTabLastActiveGradientMiddle2ColorKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientMiddle2", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabLastActiveGradientMiddle2ColorKey ?? (_FileTabLastActiveGradientMiddle2ColorKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientMiddle2", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveGradientMiddle2BrushKey
             {
                 get
                 {
-                    return _FileTabLastActiveGradientMiddle2BrushKey ?? (_FileTabLastActiveGradientMiddle2BrushKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientMiddle2", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabLastActiveGradientMiddle2BrushKey ?? (_FileTabLastActiveGradientMiddle2BrushKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientMiddle2", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveGradientTopColorKey
             {
                 get
                 {
-                    return _FileTabLastActiveGradientTopColorKey ?? (_FileTabLastActiveGradientTopColorKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientTop", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabLastActiveGradientTopColorKey ?? (_FileTabLastActiveGradientTopColorKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientTop", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveGradientTopBrushKey
             {
                 get
                 {
-                    return _FileTabLastActiveGradientTopBrushKey ?? (_FileTabLastActiveGradientTopBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientTop", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabLastActiveGradientTopBrushKey ?? (_FileTabLastActiveGradientTopBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveGradientTop", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveTextColorKey
             {
                 get
                 {
-                    return _FileTabLastActiveTextColorKey ?? (_FileTabLastActiveTextColorKey = new ThemeResourceKey(Category, "FileTabLastActiveText", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabLastActiveTextColorKey ?? (_FileTabLastActiveTextColorKey = new ThemeResourceKey(Category, "FileTabLastActiveText", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabLastActiveTextBrushKey
             {
                 get
                 {
-                    return _FileTabLastActiveTextBrushKey ?? (_FileTabLastActiveTextBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveText", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabLastActiveTextBrushKey ?? (_FileTabLastActiveTextBrushKey = new ThemeResourceKey(Category, "FileTabLastActiveText", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             /// <summary>
@@ -311,14 +310,14 @@ namespace JetBrains.VsIntegration.SinceVs11.Theming
             {
                 get
                 {
-                    return _FileTabProvisionalHoverColorKey ?? (_FileTabProvisionalHoverColorKey = new ThemeResourceKey(Category, "FileTabProvisionalHover", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalHoverColorKey ?? (_FileTabProvisionalHoverColorKey = new ThemeResourceKey(Category, "FileTabProvisionalHover", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalHoverBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalHoverBrushKey ?? (_FileTabProvisionalHoverBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalHover", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalHoverBrushKey ?? (_FileTabProvisionalHoverBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalHover", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             /// <summary>
@@ -330,70 +329,70 @@ namespace JetBrains.VsIntegration.SinceVs11.Theming
             {
                 get
                 {
-                    return _FileTabProvisionalHoverBorderColorKey ?? (_FileTabProvisionalHoverBorderColorKey = new ThemeResourceKey(Category, "FileTabProvisionalHoverBorder", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalHoverBorderColorKey ?? (_FileTabProvisionalHoverBorderColorKey = new ThemeResourceKey(Category, "FileTabProvisionalHoverBorder", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalHoverBorderBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalHoverBorderBrushKey ?? (_FileTabProvisionalHoverBorderBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalHoverBorder", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalHoverBorderBrushKey ?? (_FileTabProvisionalHoverBorderBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalHoverBorder", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalHoverForegroundColorKey
             {
                 get
                 {
-                    return _FileTabProvisionalHoverForegroundColorKey ?? (_FileTabProvisionalHoverForegroundColorKey = new ThemeResourceKey(Category, "FileTabProvisionalHoverForeground", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalHoverForegroundColorKey ?? (_FileTabProvisionalHoverForegroundColorKey = new ThemeResourceKey(Category, "FileTabProvisionalHoverForeground", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalHoverForegroundBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalHoverForegroundBrushKey ?? (_FileTabProvisionalHoverForegroundBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalHoverForeground", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalHoverForegroundBrushKey ?? (_FileTabProvisionalHoverForegroundBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalHoverForeground", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalInactiveColorKey
             {
                 get
                 {
-                    return _FileTabProvisionalInactiveColorKey ?? (_FileTabProvisionalInactiveColorKey = new ThemeResourceKey(Category, "FileTabProvisionalInactive", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalInactiveColorKey ?? (_FileTabProvisionalInactiveColorKey = new ThemeResourceKey(Category, "FileTabProvisionalInactive", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalInactiveBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalInactiveBrushKey ?? (_FileTabProvisionalInactiveBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalInactive", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalInactiveBrushKey ?? (_FileTabProvisionalInactiveBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalInactive", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalInactiveBorderColorKey
             {
                 get
                 {
-                    return _FileTabProvisionalInactiveBorderColorKey ?? (_FileTabProvisionalInactiveBorderColorKey = new ThemeResourceKey(Category, "FileTabProvisionalInactiveBorder", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalInactiveBorderColorKey ?? (_FileTabProvisionalInactiveBorderColorKey = new ThemeResourceKey(Category, "FileTabProvisionalInactiveBorder", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalInactiveBorderBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalInactiveBorderBrushKey ?? (_FileTabProvisionalInactiveBorderBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalInactiveBorder", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalInactiveBorderBrushKey ?? (_FileTabProvisionalInactiveBorderBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalInactiveBorder", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalInactiveForegroundColorKey
             {
                 get
                 {
-                    return _FileTabProvisionalInactiveForegroundColorKey ?? (_FileTabProvisionalInactiveForegroundColorKey = new ThemeResourceKey(Category, "FileTabProvisionalInactiveForeground", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalInactiveForegroundColorKey ?? (_FileTabProvisionalInactiveForegroundColorKey = new ThemeResourceKey(Category, "FileTabProvisionalInactiveForeground", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalInactiveForegroundBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalInactiveForegroundBrushKey ?? (_FileTabProvisionalInactiveForegroundBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalInactiveForeground", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalInactiveForegroundBrushKey ?? (_FileTabProvisionalInactiveForegroundBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalInactiveForeground", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             /// <summary>
@@ -405,84 +404,84 @@ namespace JetBrains.VsIntegration.SinceVs11.Theming
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedActiveColorKey ?? (_FileTabProvisionalSelectedActiveColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActive", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalSelectedActiveColorKey ?? (_FileTabProvisionalSelectedActiveColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActive", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalSelectedActiveBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedActiveBrushKey ?? (_FileTabProvisionalSelectedActiveBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActive", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalSelectedActiveBrushKey ?? (_FileTabProvisionalSelectedActiveBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActive", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalSelectedActiveBorderColorKey
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedActiveBorderColorKey ?? (_FileTabProvisionalSelectedActiveBorderColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActiveBorder", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalSelectedActiveBorderColorKey ?? (_FileTabProvisionalSelectedActiveBorderColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActiveBorder", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalSelectedActiveBorderBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedActiveBorderBrushKey ?? (_FileTabProvisionalSelectedActiveBorderBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActiveBorder", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalSelectedActiveBorderBrushKey ?? (_FileTabProvisionalSelectedActiveBorderBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActiveBorder", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalSelectedActiveForegroundColorKey
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedActiveForegroundColorKey ?? (_FileTabProvisionalSelectedActiveForegroundColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActiveForeground", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalSelectedActiveForegroundColorKey ?? (_FileTabProvisionalSelectedActiveForegroundColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActiveForeground", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalSelectedActiveForegroundBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedActiveForegroundBrushKey ?? (_FileTabProvisionalSelectedActiveForegroundBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActiveForeground", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalSelectedActiveForegroundBrushKey ?? (_FileTabProvisionalSelectedActiveForegroundBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedActiveForeground", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalSelectedInactiveColorKey
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedInactiveColorKey ?? (_FileTabProvisionalSelectedInactiveColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactive", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalSelectedInactiveColorKey ?? (_FileTabProvisionalSelectedInactiveColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactive", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalSelectedInactiveBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedInactiveBrushKey ?? (_FileTabProvisionalSelectedInactiveBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactive", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalSelectedInactiveBrushKey ?? (_FileTabProvisionalSelectedInactiveBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactive", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalSelectedInactiveBorderColorKey
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedInactiveBorderColorKey ?? (_FileTabProvisionalSelectedInactiveBorderColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactiveBorder", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalSelectedInactiveBorderColorKey ?? (_FileTabProvisionalSelectedInactiveBorderColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactiveBorder", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalSelectedInactiveBorderBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedInactiveBorderBrushKey ?? (_FileTabProvisionalSelectedInactiveBorderBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactiveBorder", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalSelectedInactiveBorderBrushKey ?? (_FileTabProvisionalSelectedInactiveBorderBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactiveBorder", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalSelectedInactiveForegroundColorKey
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedInactiveForegroundColorKey ?? (_FileTabProvisionalSelectedInactiveForegroundColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactiveForeground", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabProvisionalSelectedInactiveForegroundColorKey ?? (_FileTabProvisionalSelectedInactiveForegroundColorKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactiveForeground", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabProvisionalSelectedInactiveForegroundBrushKey
             {
                 get
                 {
-                    return _FileTabProvisionalSelectedInactiveForegroundBrushKey ?? (_FileTabProvisionalSelectedInactiveForegroundBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactiveForeground", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabProvisionalSelectedInactiveForegroundBrushKey ?? (_FileTabProvisionalSelectedInactiveForegroundBrushKey = new ThemeResourceKey(Category, "FileTabProvisionalSelectedInactiveForeground", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             /// <summary>
@@ -497,42 +496,42 @@ namespace JetBrains.VsIntegration.SinceVs11.Theming
                     // The selected tab background is a solid color key kept apart from the
                     // gradient stops. A template may use either one, and the two are not derived
                     // from each other.
-                    return _FileTabSelectedBackgroundColorKey ?? (_FileTabSelectedBackgroundColorKey = new ThemeResourceKey(Category, "FileTabSelectedBackground", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabSelectedBackgroundColorKey ?? (_FileTabSelectedBackgroundColorKey = new ThemeResourceKey(Category, "FileTabSelectedBackground", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabSelectedBackgroundBrushKey
             {
                 get
                 {
-                    return _FileTabSelectedBackgroundBrushKey ?? (_FileTabSelectedBackgroundBrushKey = new ThemeResourceKey(Category, "FileTabSelectedBackground", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabSelectedBackgroundBrushKey ?? (_FileTabSelectedBackgroundBrushKey = new ThemeResourceKey(Category, "FileTabSelectedBackground", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabSelectedBorderColorKey
             {
                 get
                 {
-                    return _FileTabSelectedBorderColorKey ?? (_FileTabSelectedBorderColorKey = new ThemeResourceKey(Category, "FileTabSelectedBorder", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabSelectedBorderColorKey ?? (_FileTabSelectedBorderColorKey = new ThemeResourceKey(Category, "FileTabSelectedBorder", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabSelectedBorderBrushKey
             {
                 get
                 {
-                    return _FileTabSelectedBorderBrushKey ?? (_FileTabSelectedBorderBrushKey = new ThemeResourceKey(Category, "FileTabSelectedBorder", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabSelectedBorderBrushKey ?? (_FileTabSelectedBorderBrushKey = new ThemeResourceKey(Category, "FileTabSelectedBorder", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             public static ThemeResourceKey FileTabSelectedGradientBottomColorKey
             {
                 get
                 {
-                    return _FileTabSelectedGradientBottomColorKey ?? (_FileTabSelectedGradientBottomColorKey = new ThemeResourceKey(Category, "FileTabSelectedGradientBottom", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabSelectedGradientBottomColorKey ?? (_FileTabSelectedGradientBottomColorKey = new ThemeResourceKey(Category, "FileTabSelectedGradientBottom", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabSelectedGradientBottomBrushKey
             {
                 get
                 {
-                    return _FileTabSelectedGradientBottomBrushKey ?? (_FileTabSelectedGradientBottomBrushKey = new ThemeResourceKey(Category, "FileTabSelectedGradientBottom", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabSelectedGradientBottomBrushKey ?? (_FileTabSelectedGradientBottomBrushKey = new ThemeResourceKey(Category, "FileTabSelectedGradientBottom", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
             /// <summary>
@@ -544,14 +543,14 @@ namespace JetBrains.VsIntegration.SinceVs11.Theming
             {
                 get
                 {
-                    return _FileTabSelectedGradientMiddle1ColorKey ?? (_FileTabSelectedGradientMiddle1ColorKey = new ThemeResourceKey(Category, "FileTabSelectedGradientMiddle1", ThemeResourceKeyType.ForegroundColor));
+                    return _FileTabSelectedGradientMiddle1ColorKey ?? (_FileTabSelectedGradientMiddle1ColorKey = new ThemeResourceKey(Category, "FileTabSelectedGradientMiddle1", ThemeResourceKeyType.BackgroundColor));
                 }
             }
             public static ThemeResourceKey FileTabSelectedGradientMiddle1BrushKey
             {
                 get
                 {
-                    return _FileTabSelectedGradientMiddle1BrushKey ?? (_FileTabSelectedGradientMiddle1BrushKey = new ThemeResourceKey(Category, "FileTabSelectedGradientMiddle1", ThemeResourceKeyType.ForegroundBrush));
+                    return _FileTabSelectedGradientMiddle1BrushKey ?? (_FileTabSelectedGradientMiddle1BrushKey = new ThemeResourceKey(Category, "FileTabSelectedGradientMiddle1", ThemeResourceKeyType.BackgroundBrush));
                 }
             }
         }
