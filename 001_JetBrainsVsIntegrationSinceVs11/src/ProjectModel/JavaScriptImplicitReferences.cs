@@ -174,14 +174,14 @@ namespace JetBrains.VsIntegration.SinceVs11.ProjectModel
         var tokens = groupString.Split('|');
         string name = null;
         List<string> references = new List<string>();
-        for (int i = 0; i < tokens.Length - 1; i++)
+        for (int i = 0; i < tokens.Length; i++)
         {
           if (i == 0)
           {
             name = tokens[i];
           }
-
-          references.Add(tokens[i]);
+          else
+            references.Add(tokens[i]);
         }
 
         var groupName = GetName(name);
