@@ -35,13 +35,15 @@ namespace JetBrains.VsIntegration.SinceVs11.ProjectModel
       ManagedProjectConfigurationBase managedProjectConfiguration, ProjectProperties vsProjectProperties,
       ProjectConfigurationProperties vsProjectConfiguration)
     {
-      // Older property objects skip this, leaving the output type to the base processing.
+      var result = base.ProcessManagedProjectPropertiesDispatch(managedProjectBuildSettings, managedProjectConfiguration, vsProjectProperties, vsProjectConfiguration);
+      // Older property objects skip this, leaving the output type the base processing set; newer
+      // ones override it with the extended output type, as in the C# builder.
       if (vsProjectProperties is VBProjectProperties7 properties7)
       {
         uint outputTypeEx = properties7.OutputTypeEx;
         managedProjectBuildSettings.OutputType = GetOutputType(outputTypeEx);
       }
-      return base.ProcessManagedProjectPropertiesDispatch(managedProjectBuildSettings, managedProjectConfiguration, vsProjectProperties, vsProjectConfiguration);
+      return result;
     }
   }
 }
