@@ -5,6 +5,7 @@ using Brarovo.Front.Api.BrisaNex.Data;
 using Brarovo.Front.Api.BrisaNex.Resources;
 using Brarovo.Front.Api.Data.Orders;
 using Brarovo.Front.Api.Data.Payments;
+using static Brarovo.Front.Api.BrisaNex.Service.Services;
 
 namespace Brarovo.Front.Api.BrisaNex
 {
@@ -19,7 +20,7 @@ namespace Brarovo.Front.Api.BrisaNex
         /// </summary>
         public static BrisaNexOrder BuildBrisaNexOrder(string pointOfSale, IOrder order, string chequeNumber, string cashier)
         {
-            Service.Services.DbServiceClient.RefreshData();
+            DbServiceClient.RefreshData();
             var change = order.Payments.Sum(x => x.Sum) - order.ResultSum;
             var payments = order.Payments
                 .Select(x => new BrisaNexPayment(x, x.Type.Kind == PaymentTypeKind.Cash ? x.Sum - change : x.Sum)).ToList();

@@ -16,8 +16,9 @@ using Brarovo.Front.Api.Exceptions;
 using Brarovo.Front.Api.Extensions;
 using Brarovo.Front.Api.BrisaNex.Data;
 using Brarovo.Front.Api.BrisaNex.Resources;
-using Brarovo.Front.Api.BrisaNex.Service;
-using Brarovo.Front.Api.BrisaNex.Settings;
+using BillChequeBuilder = Brarovo.Front.Api.BrisaNex.Service.BillChequeBuilder;
+using static Brarovo.Front.Api.BrisaNex.Service.Services;
+using PaymentRoomAccount = Brarovo.Front.Api.BrisaNex.Settings.PaymentRoomAccount;
 
 namespace Brarovo.Front.Api.BrisaNex
 {
@@ -43,7 +44,7 @@ namespace Brarovo.Front.Api.BrisaNex
         {
             // This check reads the settings before Load is called below, so it uses whatever
             // values are already held in memory.
-            if (Services.BrisaNexGlobalSettings.PrintAdditionalBillCheck)
+            if (BrisaNexGlobalSettings.PrintAdditionalBillCheck)
             {
                 var billBuilder = new BillChequeBuilder(order, paymentItem, pos, os);
                 var billSlipData = billBuilder.Build();
@@ -79,15 +80,15 @@ namespace Brarovo.Front.Api.BrisaNex
 
             // Settings are reloaded on every payment so edits made while the plugin runs take
             // effect without a restart.
-            Services.BrisaNexGlobalSettings.Load();
-            if (!Services.BrisaNexGlobalSettings.CheckSettingsWithMessage())
+            BrisaNexGlobalSettings.Load();
+            if (!BrisaNexGlobalSettings.CheckSettingsWithMessage())
             {
                 string msg;
-                Services.BrisaNexGlobalSettings.CheckSettingsWithWindow(viewManager, out msg);
+                BrisaNexGlobalSettings.CheckSettingsWithWindow(viewManager, out msg);
                 throw new PaymentActionCancelledException(msg, false);
             }
             
-            if (!Services.BrisaNexGlobalSettings.CheckPaymentSettings(paymentItem.Type.Id))
+            if (!BrisaNexGlobalSettings.CheckPaymentSettings(paymentItem.Type.Id))
             {
                 viewManager.ShowErrorPopup(BrisaNexLocalResources.ErrorPayIsntConfigured);
                 throw new PaymentActionCancelledException(BrisaNexLocalResources.ErrorPayIsntConfigured, false);
@@ -103,7 +104,7 @@ namespace Brarovo.Front.Api.BrisaNex
             // "0" is sent as the folio when the order matches no room account setting; a matching
             // setting overrides it with its default point of sale.
             var folioId = "0";
-            Services.BrisaNexServiceClient.GetFolioSettingForBrisaNexPayment(order, out PaymentRoomAccount findPayment);
+            BrisaNexServiceClient.GetFolioSettingForBrisaNexPayment(order, out PaymentRoomAccount findPayment);
             if (findPayment != null)
                 folioId = findPayment.DefaultPointOfSale;
             var externalDataKey = "brisaNexGuestExternalData";
@@ -117,10 +118,10 @@ namespace Brarovo.Front.Api.BrisaNex
             // The guest may still be null here if the stored JSON has no guest; it is passed on to
             // Pay as is.
             BrisaNexGuest guest = externalData?.Guest;
-            var chequeNumber = Services.BrisaNexServiceClient.GenerateChequeNumber(pos.CashRegister, order);
+            var chequeNumber = BrisaNexServiceClient.GenerateChequeNumber(pos.CashRegister, order);
             // The charge is sent to the hotel system before the rollback data is stored; if Pay
             // throws, no rollback data is set.
-            Services.BrisaNexServiceClient.Pay(guest, order, chequeNumber, folioId, true);
+            BrisaNexServiceClient.Pay(guest, order, chequeNumber, folioId, true);
             // The cheque number is kept as rollback data so that Return can send a correction for
             // exactly this charge later.
             context.SetRollbackData(chequeNumber);
@@ -132,7 +133,7 @@ namespace Brarovo.Front.Api.BrisaNex
         public void OnPaymentAdded(IOrder order, IPaymentItem paymentItem, IUser cashier, IOperationService operations, 
             IReceiptPrinter printer, IViewManager vm, IPaymentDataContext context)
         {
-            Services.BrisaNexGlobalSettings.Load();
+            BrisaNexGlobalSettings.Load();
             
             // Room payments cannot be combined with other payments, so a second payment of any
             // kind causes the new item to be removed at once.
@@ -149,7 +150,7 @@ namespace Brarovo.Front.Api.BrisaNex
             {
                 // With no guest yet, the cashier is asked to attach one; the result is checked
                 // again below after the order is re-read.
-                Services.BrisaNexService.AttachGuestToPayment(order, operations, vm);
+                BrisaNexService.AttachGuestToPayment(order, operations, vm);
             }
             else
             {
@@ -193,7 +194,7 @@ namespace Brarovo.Front.Api.BrisaNex
         {
             // Refunds without an order are refused for every payment type configured as a room
             // account; other types pass through untouched.
-            if (Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.Any(x => x.PaymentTypeId == paymentTypeId))
+            if (BrisaNexGlobalSettings.PaymentsRoomsAccounts.Any(x => x.PaymentTypeId == paymentTypeId))
                 throw new PaymentActionCancelledException(BrisaNexLocalResources.ErrRefundNotAllowedForTorvitro, false);
         }
 
@@ -228,7 +229,7 @@ namespace Brarovo.Front.Api.BrisaNex
         /// </summary>
         private void Return(Guid? orderId, IPaymentDataContext context)
         {
-            Services.BrisaNexServiceClient.Correct(context.GetRollbackData(), "0", orderId);
+            BrisaNexServiceClient.Correct(context.GetRollbackData(), "0", orderId);
         }
 
         public void Init()
@@ -254,7 +255,7 @@ namespace Brarovo.Front.Api.BrisaNex
 
         public BeforeDoCheckActionResult BeforeDoCheckAction(ChequeTask chequeTask, ICashRegisterInfo device, CashRegisterChequeExtensions chequeExtensions, IViewManager vm)
         {
-            Services.BrisaNexGlobalSettings.Load();
+            BrisaNexGlobalSettings.Load();
 
             // Only product refunds are checked; an order paid in part by a room account payment
             // type cannot be refunded this way.
@@ -265,7 +266,7 @@ namespace Brarovo.Front.Api.BrisaNex
                     PluginContext.Log.Info($"BeforeDoCheckAction: Checking if partial refund is allowed for order {chequeTask.OrderId}");
 
                     var originalOrder = PluginContext.Operations.GetPastOrder(chequeTask.OrderId);
-                    var torvitroPaymentTypeIds = Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts
+                    var torvitroPaymentTypeIds = BrisaNexGlobalSettings.PaymentsRoomsAccounts
                         .Select(x => x.PaymentTypeId).ToHashSet();
 
                     bool hasTorvitroPayment = originalOrder.Payments.Any(p =>
@@ -287,10 +288,10 @@ namespace Brarovo.Front.Api.BrisaNex
 
             // Settings are only required here when payments without a folio are sent, because only
             // then does AfterDoCheckAction need them for guestless orders.
-            if (Services.BrisaNexGlobalSettings.SendPayWithOutFolio && !Services.BrisaNexGlobalSettings.CheckSettingsWithMessage())
+            if (BrisaNexGlobalSettings.SendPayWithOutFolio && !BrisaNexGlobalSettings.CheckSettingsWithMessage())
             {
                 string msg;
-                Services.BrisaNexGlobalSettings.CheckSettingsWithWindow(vm, out msg);
+                BrisaNexGlobalSettings.CheckSettingsWithWindow(vm, out msg);
                 throw new PaymentActionCancelledException(msg, false);
             }
             // Null means the plugin adds nothing to the cheque.
@@ -313,11 +314,11 @@ namespace Brarovo.Front.Api.BrisaNex
             // Refund cheques are never uploaded to the hotel system.
             if (chequeTask.IsRefund)
                 return;
-            Services.BrisaNexGlobalSettings.Load();
-            if (!Services.BrisaNexGlobalSettings.CheckSettingsWithMessage())
+            BrisaNexGlobalSettings.Load();
+            if (!BrisaNexGlobalSettings.CheckSettingsWithMessage())
             {
                 string msg;
-                Services.BrisaNexGlobalSettings.CheckSettingsWithWindow(vm, out msg);
+                BrisaNexGlobalSettings.CheckSettingsWithWindow(vm, out msg);
                 throw new PaymentActionCancelledException(msg, false);
             }
 
@@ -339,12 +340,12 @@ namespace Brarovo.Front.Api.BrisaNex
                 if (guestJsonData == null) return;
                 var externalData = JsonConvert.DeserializeObject<BrisaNexExternalDataInOrder>(guestJsonData);
                 BrisaNexGuest guest = externalData?.Guest;
-                var chequeNumber = Services.BrisaNexServiceClient.GenerateChequeNumber(device, order);
+                var chequeNumber = BrisaNexServiceClient.GenerateChequeNumber(device, order);
                 
                 // Here the default folio comes from the local point of sale setting, unlike Pay,
                 // which uses "0".
-                var folioId = Services.BrisaNexLocalSettings.PointOfSale.ToString();
-                Services.BrisaNexServiceClient.GetFolioSettingForBrisaNexPayment(order, out PaymentRoomAccount findPayment);
+                var folioId = BrisaNexLocalSettings.PointOfSale.ToString();
+                BrisaNexServiceClient.GetFolioSettingForBrisaNexPayment(order, out PaymentRoomAccount findPayment);
                 if (findPayment != null)
                     folioId = findPayment.DefaultPointOfSale;
 
@@ -352,11 +353,11 @@ namespace Brarovo.Front.Api.BrisaNex
                 // with a guest is sent unless every payment is city ledger.
                 if (guest == null)
                 {
-                    if (Services.BrisaNexGlobalSettings.SendPayWithOutFolio)
-                        Services.BrisaNexServiceClient.UploadPayment(folioId, order, chequeNumber, chequeTask.CashierName);
+                    if (BrisaNexGlobalSettings.SendPayWithOutFolio)
+                        BrisaNexServiceClient.UploadPayment(folioId, order, chequeNumber, chequeTask.CashierName);
                 }
                 else if (!isAllCityLedger)
-                    Services.BrisaNexServiceClient.UploadPayment(guest, folioId, order, chequeNumber, chequeTask.CashierName);
+                    BrisaNexServiceClient.UploadPayment(guest, folioId, order, chequeNumber, chequeTask.CashierName);
             }
         }
         public void AfterZReport(ICashRegisterInfo device, PostResult result, IUser authUser, IViewManager viewManager)

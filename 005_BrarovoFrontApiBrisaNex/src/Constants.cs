@@ -1,4 +1,4 @@
-using Brarovo.Front.Api.BrisaNex.Service;
+using static Brarovo.Front.Api.BrisaNex.Service.Services;
 
 namespace Brarovo.Front.Api.BrisaNex
 {

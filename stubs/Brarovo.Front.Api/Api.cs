@@ -113,10 +113,10 @@ namespace Brarovo.Front.Api.Exceptions
         public PaymentSystemRegistrationException(string message) : base(message) { }
     }
 
-    /// <summary>Thrown by a payment system to cancel the payment action; the front shows the message.</summary>
+    /// <summary>Thrown by a payment system to cancel the payment action; the front shows the message when ShowMessage is set.</summary>
     public class PaymentActionCancelledException : Exception
     {
-        public PaymentActionCancelledException(bool showMessage) : this(null, showMessage) { }
+        public PaymentActionCancelledException(bool showMessage) : this("The payment was cancelled", showMessage) { }
         public PaymentActionCancelledException(string message) : this(message, true) { }
         public PaymentActionCancelledException(string message, bool showMessage) : base(message) { ShowMessage = showMessage; }
         public bool ShowMessage { get; }

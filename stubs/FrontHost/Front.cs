@@ -327,7 +327,8 @@ namespace FrontHost
             }
             catch (PaymentActionCancelledException e)
             {
-                viewManager.ShowErrorPopup(e.Message);
+                if (e.ShowMessage)
+                    viewManager.ShowErrorPopup(e.Message);
                 return false;
             }
         }
@@ -342,7 +343,8 @@ namespace FrontHost
             }
             catch (PaymentActionCancelledException e)
             {
-                viewManager.ShowErrorPopup(e.Message);
+                if (e.ShowMessage)
+                    viewManager.ShowErrorPopup(e.Message);
                 return false;
             }
             output.WriteLine("[cheque] order " + order.Number + (refund ? " refund " : " ") + order.ResultSum);
@@ -362,7 +364,8 @@ namespace FrontHost
             }
             catch (PaymentActionCancelledException e)
             {
-                viewManager.ShowErrorPopup(e.Message);
+                if (e.ShowMessage)
+                    viewManager.ShowErrorPopup(e.Message);
                 return false;
             }
         }

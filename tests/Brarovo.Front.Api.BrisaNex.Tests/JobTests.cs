@@ -100,6 +100,10 @@ namespace BrisaNexTests
 
                 plugin.Run("button 0", "999");
                 Assert.Contains("[error popup] Nothing found", plugin.Output.ToString());
+
+                Services.BrisaNexGlobalSettings.ServerApiUrl = plugin.HotelUrl.Substring("http://".Length);
+                plugin.Run("button 0", "101");
+                Assert.Contains("[error popup] Error retrieving the guest list", plugin.Output.ToString());
             }
         }
 
@@ -156,8 +160,9 @@ namespace BrisaNexTests
             using (var plugin = new PluginSession<BrisaNexPlugin>())
             {
                 plugin.Configure();
-                plugin.Run("return-without-order 2 10");
-                Assert.Contains("[error popup] A room charge cannot be returned without its order", plugin.Output.ToString());
+                var views = new FrontHost.ConsoleViewManager(new System.IO.StringReader(""), plugin.Output);
+                Assert.False(plugin.Front.ReturnWithoutOrder(plugin.Type(PaymentTypeKind.External), 10m, views));
+                Assert.True(plugin.Front.ReturnWithoutOrder(plugin.Type(PaymentTypeKind.Cash), 10m, views));
             }
         }
 
@@ -168,7 +173,6 @@ namespace BrisaNexTests
             {
                 plugin.Configure();
                 plugin.Run("order", "add 0 1 10", Attach101, "payment 2 10", "y", "pay", "cheque", "product-refund");
-                Assert.Contains("[error popup] A room charge cannot be returned without its order", plugin.Output.ToString());
                 Assert.Equal(Brarovo.Front.Api.Data.Orders.OrderStatus.Closed, plugin.Front.CurrentOrder.Status);
             }
         }

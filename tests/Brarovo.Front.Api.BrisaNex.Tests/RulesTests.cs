@@ -3,6 +3,7 @@ using System.Linq;
 using Brarovo.Front.Api.BrisaNex;
 using Brarovo.Front.Api.BrisaNex.Data;
 using Brarovo.Front.Api.BrisaNex.Service;
+using Brarovo.Front.Api.BrisaNex.Settings;
 using Brarovo.Front.Api.Data.Payments;
 using FrontHost;
 using PluginTests;
@@ -89,6 +90,7 @@ namespace BrisaNexTests
                 Assert.Contains("[message BrisaNex] The BrisaNex plugin needs setting up", plugin.Output.ToString());
 
                 plugin.Configure();
+                settings.PaymentsRoomsAccounts.Add(new PaymentRoomAccount { PaymentTypeId = Guid.NewGuid() });
                 Assert.True(settings.CheckSettings(out _));
                 Assert.True(settings.CheckPaymentSettings(plugin.Type(PaymentTypeKind.External).Id));
                 Assert.Equal(plugin.Type(PaymentTypeKind.External).Id, settings.GetPayTypeIdByPoS("3"));

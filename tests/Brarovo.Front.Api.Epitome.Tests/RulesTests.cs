@@ -4,7 +4,7 @@ using Brarovo.Front.Api.Data.Payments;
 using Brarovo.Front.Api.Epitome;
 using Brarovo.Front.Api.Epitome.Data;
 using Brarovo.Front.Api.Epitome.Service;
-using Brarovo.Front.Api.Epitome;
+using Brarovo.Front.Api.Epitome.Settings;
 using FrontHost;
 using PluginTests;
 using Xunit;
@@ -91,6 +91,7 @@ namespace EpitomeTests
                 Assert.Contains("[message", plugin.Output.ToString());
 
                 plugin.Configure();
+                settings.PaymentsRoomsAccounts.Add(new PaymentRoomAccount { PaymentTypeId = Guid.NewGuid() });
                 Assert.True(settings.CheckSettings(out _));
                 settings.PaymentsRoomsAccounts[0].DefaultAccount = "";
                 settings.PaymentsRoomsAccounts[0].AccountCategoriesToFolio[1].GroupArticleNo = "";

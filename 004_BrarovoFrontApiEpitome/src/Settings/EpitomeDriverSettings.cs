@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
+using Brarovo.Front.Api.Data.Payments;
 using Brarovo.Front.Api.Epitome.Resources;
 using Brarovo.Front.Api.UI;
 
@@ -101,10 +102,11 @@ namespace Brarovo.Front.Api.Epitome.Settings
                 errors.Add(EpitomeLocalResources.CheckEmptyPassword);
             if (PaymentsRoomsAccounts.Count == 0)
                 errors.Add(EpitomeLocalResources.CheckNoConfiguredPayTypeForHotel);
-            foreach (var account in PaymentsRoomsAccounts)
+            // Only the mappings that the payments menu lists: those whose External payment type exists.
+            var external = PluginContext.Operations.GetPaymentTypes().Where(x => x.Kind == PaymentTypeKind.External).ToList();
+            foreach (var account in PaymentsRoomsAccounts.Where(a => external.Any(x => x.Id == a.PaymentTypeId)))
             {
-                var name = PluginContext.Operations.GetPaymentTypes().FirstOrDefault(x => x.Id == account.PaymentTypeId)?.Name
-                           ?? account.PaymentTypeId.ToString();
+                var name = external.First(x => x.Id == account.PaymentTypeId).Name;
                 if (string.IsNullOrWhiteSpace(account.DefaultAccount))
                     errors.Add(string.Format(EpitomeLocalResources.CheckNoConfiguredOutletForPayType, name));
                 if (account.AccountCategoriesToFolio.Count == 0 || !account.AccountCategoriesToFolio.All(x => x.Correct))

@@ -8,8 +8,8 @@ using Brarovo.Front.Api.Data.Orders;
 using Brarovo.Front.Api.Data.Payments;
 using Brarovo.Front.Api.Exceptions;
 using Brarovo.Front.Api.BrisaNex.Resources;
-using Brarovo.Front.Api.BrisaNex.Service;
-using Brarovo.Front.Api.BrisaNex.Settings;
+using static Brarovo.Front.Api.BrisaNex.Service.Services;
+using PaymentRoomAccount = Brarovo.Front.Api.BrisaNex.Settings.PaymentRoomAccount;
 
 namespace Brarovo.Front.Api.BrisaNex.Data
 {
@@ -283,7 +283,7 @@ namespace Brarovo.Front.Api.BrisaNex.Data
 
             if (paymentItem.Type.Kind == PaymentTypeKind.Card) return "CreditCard";
 
-            return (Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.Select(x => x.PaymentTypeId)
+            return (BrisaNexGlobalSettings.PaymentsRoomsAccounts.Select(x => x.PaymentTypeId)
                 .Contains(paymentItem.Type.Id))
                 ? "Folio"
                 : "Other";
@@ -291,7 +291,7 @@ namespace Brarovo.Front.Api.BrisaNex.Data
 
         public static PaymentRoomAccount GetDefaultPaymentTypeForAccount()
         {
-            var defaultPaymentTypeForAccounts = Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.FirstOrDefault(x => x.PaymentTypeId == Services.BrisaNexLocalSettings.PaytypeForAccounts);
+            var defaultPaymentTypeForAccounts = BrisaNexGlobalSettings.PaymentsRoomsAccounts.FirstOrDefault(x => x.PaymentTypeId == BrisaNexLocalSettings.PaytypeForAccounts);
 
             if (defaultPaymentTypeForAccounts == null)
             {
@@ -307,21 +307,21 @@ namespace Brarovo.Front.Api.BrisaNex.Data
         {
             var result = "0";
             var folioType = payments.FirstOrDefault(x => GetPaymentType(x) == "Folio");
-            if (!Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.Any())
+            if (!BrisaNexGlobalSettings.PaymentsRoomsAccounts.Any())
             {
                 return result;
             }
 
             var settings = (folioType == null
                 ? GetDefaultPaymentTypeForAccount()
-                : Services.BrisaNexGlobalSettings.PaymentsRoomsAccounts.FirstOrDefault(x => x.PaymentTypeId == folioType.Type.Id));
+                : BrisaNexGlobalSettings.PaymentsRoomsAccounts.FirstOrDefault(x => x.PaymentTypeId == folioType.Type.Id));
 
             if (settings == null)
             {
                 throw new PaymentActionCancelledException(BrisaNexLocalResources.ErrorNodefaultSettingsForAccCategs);
             }
 
-            var defAccount = Services.DbServiceClient.AccountingCategories.FirstOrDefault(x => x.Name == "Товар");
+            var defAccount = DbServiceClient.AccountingCategories.FirstOrDefault(x => x.Name == "Товар");
             if (defAccount == null)
             {
                 throw new Exception("Нет данных бух.счета по умолчанию Товары.");
@@ -335,7 +335,7 @@ namespace Brarovo.Front.Api.BrisaNex.Data
 
             result = defAccCat.GroupArticleNo;
 
-            var productCategory = Services.DbServiceClient.GetAccountingCategoryForProduct(productId);
+            var productCategory = DbServiceClient.GetAccountingCategoryForProduct(productId);
             if (!productCategory.HasValue)
             {
                 return result;

@@ -195,8 +195,6 @@ namespace Brarovo.Front.Api.BrisaNex.Resources
 
         public static string NotConfigured => ResourceManager.GetString("NotConfigured", Culture);
 
-        public static string NotSupportedPrepaid => ResourceManager.GetString("NotSupportedPrepaid", Culture);
-
         public static string NothingFound => ResourceManager.GetString("NothingFound", Culture);
 
         public static string PasswordLabel => ResourceManager.GetString("PasswordLabel", Culture);

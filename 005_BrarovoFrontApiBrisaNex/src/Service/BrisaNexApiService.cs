@@ -98,17 +98,16 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             return request;
         }
 
-        public List<BrisaNexGuest> GetRoomInfo(string roomNumber, string accountNumber)
+        /// <summary>
+        /// Searches by room, with folio, key-card and loyalty-card search as the settings say.
+        /// </summary>
+        public List<BrisaNexGuest> GetRoomInfo(string roomNumber)
         {
-            // A non-empty account number searches by account (key and loyalty cards), otherwise
-            // by room, with folio, key-card and loyalty-card search as the settings say.
-            var byRoom = string.IsNullOrEmpty(accountNumber);
-            var query = byRoom ? roomNumber : accountNumber;
-            Log.Info(string.Format(BrisaNexLocalResources.GetGuestsinfoLog, query));
+            Log.Info(string.Format(BrisaNexLocalResources.GetGuestsinfoLog, roomNumber));
             try
             {
-                var request = Request(BrisaNexOperationType.GetRoomInfo, Token(), query, byRoom,
-                    byRoom && Settings.FindByFolioNo, !byRoom || Settings.FindByKeyCard, !byRoom || Settings.FindByLoyaltyCard);
+                var request = Request(BrisaNexOperationType.GetRoomInfo, Token(), roomNumber, true,
+                    Settings.FindByFolioNo, Settings.FindByKeyCard, Settings.FindByLoyaltyCard);
                 using (var response = request.GetResponse())
                 using (var stream = response.GetResponseStream())
                 {
@@ -117,7 +116,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
                         .Select(x => x.ConvertToBrisaNexGuests()).ToList();
                 }
             }
-            catch (WebException exception)
+            catch (Exception exception) when (!(exception is BrisaNexException))
             {
                 throw Error(exception, BrisaNexOperationType.GetRoomInfo);
             }
@@ -125,8 +124,6 @@ namespace Brarovo.Front.Api.BrisaNex.Service
 
         public void Pay(BrisaNexGuest guest, string cashier, string chequeNumber, IOrder order, string pointOfSale, bool realPayment)
         {
-            if (!realPayment)
-                throw new BrisaNexAvailabilityException(BrisaNexLocalResources.NotSupportedPrepaid);
             Log.Info(string.Format(BrisaNexLocalResources.SendRequestForPay, Settings.ServerApiUrl));
             Send(BrisaNexOperationType.Pay, new BrisaNexOrder.PostRequest
             {
@@ -169,7 +166,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
                     new DataContractJsonSerializer(body.GetType()).WriteObject(stream, body);
                 request.GetResponse().Close();
             }
-            catch (WebException exception)
+            catch (Exception exception) when (!(exception is BrisaNexException))
             {
                 throw Error(exception, operationType);
             }
@@ -179,13 +176,13 @@ namespace Brarovo.Front.Api.BrisaNex.Service
         /// The server's ExceptionMessage without its markup when the answer holds one, else the
         /// operation's own error text.
         /// </summary>
-        private static BrisaNexAvailabilityException Error(WebException exception, BrisaNexOperationType operationType)
+        private static BrisaNexAvailabilityException Error(Exception exception, BrisaNexOperationType operationType)
         {
             Log.Error(operationType.GetErrorMessage(), exception);
             string serverMessage = null;
-            if (exception.Response != null)
+            if (exception is WebException webException && webException.Response != null)
             {
-                using (var reader = new StreamReader(exception.Response.GetResponseStream(), Encoding.UTF8))
+                using (var reader = new StreamReader(webException.Response.GetResponseStream(), Encoding.UTF8))
                 {
                     try
                     {

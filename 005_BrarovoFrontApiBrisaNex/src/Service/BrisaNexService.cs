@@ -74,7 +74,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             List<BrisaNexGuest> guests;
             try
             {
-                guests = Services.BrisaNexServiceClient.GetRoomInfo(text, string.Empty);
+                guests = Services.BrisaNexServiceClient.GetRoomInfo(text);
             }
             catch (BrisaNexException exception)
             {

@@ -17,8 +17,8 @@ namespace Brarovo.Front.Api.BrisaNex.Service
         private const int MaxCashierLength = 32;
         private static ILog Log => PluginContext.Log;
 
-        public List<BrisaNexGuest> GetRoomInfo(string roomNumber, string accountNumber) =>
-            Services.BrisaNexApiService.GetRoomInfo(roomNumber, accountNumber);
+        public List<BrisaNexGuest> GetRoomInfo(string roomNumber) =>
+            Services.BrisaNexApiService.GetRoomInfo(roomNumber);
 
         public void Pay(BrisaNexGuest guest, IOrder order, string chequeNumber, string pointOfSale, bool realPayment) =>
             Services.BrisaNexApiService.Pay(guest, Cashier(order), chequeNumber, order, pointOfSale, realPayment);
@@ -40,7 +40,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
         /// "{cash register}_{cafe session}_{order number}".
         /// </summary>
         public string GenerateChequeNumber(ICashRegisterInfo cashRegister, IOrder order) =>
-            $"{cashRegister.Number}_{PluginContext.Operations.TryGetCafeSessionByCashRegister(cashRegister)?.Number}_{order.Number}";
+            $"{cashRegister.Number}_{PluginContext.Operations.TryGetCafeSessionByCashRegister(cashRegister).Number}_{order.Number}";
 
         public bool UploadPayment(string pointOfSale, IOrder order, string chequeNumber, string cashier) =>
             Upload(() => Services.BrisaNexApiService.UploadPayment(pointOfSale, order, chequeNumber, cashier));

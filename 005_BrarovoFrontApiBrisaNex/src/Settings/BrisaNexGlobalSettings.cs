@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
 using Brarovo.Front.Api.BrisaNex.Resources;
+using Brarovo.Front.Api.Data.Payments;
 using Brarovo.Front.Api.BrisaNex.Service;
 using Brarovo.Front.Api.UI;
 
@@ -104,9 +105,10 @@ namespace Brarovo.Front.Api.BrisaNex.Settings
                 errors.Add(BrisaNexLocalResources.CheckEmptyPassword);
             if (PaymentsRoomsAccounts.Count == 0)
                 errors.Add(BrisaNexLocalResources.CheckNoConfiguredPayTypeForHotel);
-            foreach (var account in PaymentsRoomsAccounts.Where(x => !x.Correct))
-                errors.Add(string.Format(BrisaNexLocalResources.CheckNotConfiguredPayType,
-                    PluginContext.Operations.GetPaymentTypes().FirstOrDefault(x => x.Id == account.PaymentTypeId)?.Name ?? account.PaymentTypeId.ToString()));
+            // Only the mappings that the payments menu lists: those whose External payment type exists.
+            var external = PluginContext.Operations.GetPaymentTypes().Where(x => x.Kind == PaymentTypeKind.External).ToList();
+            foreach (var account in PaymentsRoomsAccounts.Where(a => !a.Correct && external.Any(x => x.Id == a.PaymentTypeId)))
+                errors.Add(string.Format(BrisaNexLocalResources.CheckNotConfiguredPayType, external.First(x => x.Id == account.PaymentTypeId).Name));
             if (!Services.BrisaNexLocalSettings.CheckSettings(out var localInfo))
                 errors.Add(localInfo.Trim());
 
