@@ -344,7 +344,12 @@ namespace JetBrains.Application.Install.InstallationData
             var keys = Registry.Keys.Select(k => (k.Hive, k.Path)).Concat(Registry.Values.Select(v => (v.Hive, Path: v.Key))).Distinct();
             foreach (var key in keys)
             {
-                writer.WriteLine("[" + (key.Hive == InstalledRegistryHive.PackageVsHive ? "$RootKey$" : "HKEY_LOCAL_MACHINE") + "\\" + key.Path + "]");
+                // $RootKey$ stands for the product's own key (Software\Microsoft\VisualStudio\<hive>),
+                // so a key under it is written without that part.
+                var path = key.Hive == InstalledRegistryHive.PackageVsHive
+                    ? System.Text.RegularExpressions.Regex.Replace(key.Path, @"^Software\\Microsoft\\VisualStudio\\[^\\]+\\", "")
+                    : key.Path;
+                writer.WriteLine("[" + (key.Hive == InstalledRegistryHive.PackageVsHive ? "$RootKey$" : "HKEY_LOCAL_MACHINE") + "\\" + path + "]");
                 foreach (var value in Registry.Values.Where(v => v.Hive == key.Hive && v.Key == key.Path))
                     writer.WriteLine("\"" + value.Name + "\"=" + (value.Value is byte[] bytes
                         ? "hex:" + string.Join(",", bytes.Select(b => b.ToString("x2")))

@@ -274,9 +274,11 @@ namespace JetBrains.TextControl.DocumentMarkup
             set { highContrastBackground = value; HighContrastBackgroundSet = true; }
         }
 
-        /// <summary>"#RRGGBB", "#AARRGGBB" or a colour name.</summary>
+        /// <summary>"(r:g:b)", "#RRGGBB", "#AARRGGBB" or a colour name.</summary>
         public static Color ColorOfString(string color) =>
-            color.StartsWith("#") && color.Length == 9
+            color.StartsWith("(") && color.EndsWith(")") && color.Split(':') is var rgb && rgb.Length == 3
+                ? Color.FromArgb(int.Parse(rgb[0].Substring(1)), int.Parse(rgb[1]), int.Parse(rgb[2].TrimEnd(')')))
+                : color.StartsWith("#") && color.Length == 9
                 ? Color.FromArgb(Convert.ToInt32(color.Substring(1), 16))
                 : ColorTranslator.FromHtml(color);
     }

@@ -122,9 +122,10 @@ namespace JetBrains.VsIntegration.Interop.Declarations.VsShell
         Name = __VSHPROPID.VSHPROPID_Name,
         BrowseObject = __VSHPROPID.VSHPROPID_BrowseObject,
         // Visual Studio 2012's Windows Metadata file properties, which the served 17.14 SDK no
-        // longer declares; the numbers are this stand-in's own.
-        VSHPROPID_WinMDFileSubtypeGuid = -2120,
-        VSHPROPID_WinMDFileTypeName = -2121,
+        // longer declares; the numbers are this stand-in's own, below every id (-1 to -2179)
+        // that the served __VSHPROPID enums hold.
+        VSHPROPID_WinMDFileSubtypeGuid = -2900,
+        VSHPROPID_WinMDFileTypeName = -2901,
     }
 
     /// <summary>Shell property ids; Visual Studio's __VSSPROPID values cast to it.</summary>

@@ -125,6 +125,7 @@ namespace VsHost
                 key.DeleteValue("ReferenceGroupsRC");
             foreach (var group in Groups())
                 yield return "install root " + group;
+            Directory.Delete(installRoot, true);
         }
 
         public static IEnumerable<string> OutputTypes()
@@ -272,16 +273,16 @@ namespace VsHost
             return service.Calls.Select(c => c.Replace(Path.GetTempPath(), "<temp>/"));
         }
 
+        /// <summary>A transient document opened with a shell service that has IVsUIShellOpenDocument3, then one that lacks it.</summary>
         public static IEnumerable<string> PreviewTab()
         {
-            var openDocument = new StandIn(typeof(IVsUIShellOpenDocument), typeof(IVsUIShellOpenDocument3)).On("SetNewDocumentState", a => null);
-            using (var lifetime = Lifetimes.Define())
+            foreach (var types in new[] { new[] { typeof(IVsUIShellOpenDocument), typeof(IVsUIShellOpenDocument3) }, new[] { typeof(IVsUIShellOpenDocument) } })
             {
-                var editor = new EditorManagerSinceVs11(lifetime.Lifetime, null, openDocument.As<IVsUIShellOpenDocument>(), null, null, null, null);
-                editor.PrepareToOpen(false);
-                editor.PrepareToOpen(true);
+                var openDocument = new StandIn(types).On("SetNewDocumentState", a => null);
+                using (var lifetime = Lifetimes.Define())
+                    new EditorManagerSinceVs11(lifetime.Lifetime, null, openDocument.As<IVsUIShellOpenDocument>(), null, null, null, null).PrepareToOpen(true);
+                yield return (types.Length == 2 ? "with" : "without") + " IVsUIShellOpenDocument3: " + string.Join(", ", openDocument.Calls);
             }
-            return openDocument.Calls;
         }
 
         /// <summary>The smallest subclass: the owner of floating windows is fixed by the action given.</summary>

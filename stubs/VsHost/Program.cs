@@ -16,7 +16,7 @@ using JetBrains.VsIntegration.SinceVs11.Markup;
 using JetBrains.VsIntegration.SinceVs11.Theming;
 
 // The example add-in's own colours and highlighters, which the install step registers.
-[assembly: RegisterThemeColor("ExampleWarning", LightForegroundColor = "#C00000", DarkForegroundColor = "#FF8080", HighContrastForeground = SystemColor.WindowText)]
+[assembly: RegisterThemeColor("ExampleWarning", LightForegroundColor = "#C00000", DarkForegroundColor = "(255:128:128)", HighContrastForeground = SystemColor.WindowText)]
 [assembly: RegisterHighlighter("ExampleUsage", DarkBackgroundColor = "#303060", HighContrastBackgroundMode = HighContrastMode.Palette)]
 
 namespace VsHost

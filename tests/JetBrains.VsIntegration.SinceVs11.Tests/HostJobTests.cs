@@ -14,7 +14,7 @@ namespace JetBrains.VsIntegration.SinceVs11.Tests
             var output = new StringWriter();
             Program.Install(typeof(Program).Assembly, output);
             var text = output.ToString();
-            Assert.Equal(3, text.Split('\n').Count(l => l.StartsWith("[$RootKey$") && l.Contains(@"\JetBrains Platform]")));
+            Assert.Equal(3, text.Split('\n').Count(l => l.StartsWith(@"[$RootKey$\Themes\{") && l.Contains(@"\JetBrains Platform]")));
             Assert.Equal(2, text.Split('\n').Count(l => l.StartsWith("[HKEY_LOCAL_MACHINE") && l.Contains(@"\ReSharper Highlighting]")));
             Assert.Contains("\"Data\"=hex:38,00,00,00,0b,00,00,00,01,00,00,00", text);
         }
@@ -26,7 +26,10 @@ namespace JetBrains.VsIntegration.SinceVs11.Tests
         [Fact]
         public void JavaScriptReferenceGroupsComeFromTheRegistryElseTheInstallRoot()
         {
+            int InstallRoots() => Directory.GetDirectories(Path.GetTempPath(), "vs11-*").Length;
+            int before = InstallRoots();
             var groups = Components.JavaScriptReferenceGroups().ToList();
+            Assert.Equal(before, InstallRoots());
             Assert.Equal(new[] { "registry ImplicitWindows: ~/win.js ~/winjs.js", "registry ImplicitWeb: ~/web.js", "registry DedicatedWorker: ~/worker.js" }, groups.Take(3));
             Assert.Equal(3, groups.Count(g => g.StartsWith("install root ")));
             Assert.Contains("install root DedicatedWorker: <install>/JavaScript/References/libhelp.js", groups.Last().Replace('\\', '/'));
@@ -68,8 +71,9 @@ namespace JetBrains.VsIntegration.SinceVs11.Tests
             Assert.Equal(new[] { "ignore", "watch" }, Components.CacheFolder().Select(c => c.Split(' ')[0]));
 
         [Fact]
-        public void PreviewTabMarksOnlyTheTransientDocument() =>
-            Assert.Equal(new[] { "SetNewDocumentState(1, 8d57e022-9e44-4efd-8e4e-230284f86376)" }, Components.PreviewTab());
+        public void PreviewTabMarksTheNextDocumentProvisionalForNavigationWhenTheShellCan() =>
+            Assert.Equal(new[] { "with IVsUIShellOpenDocument3: SetNewDocumentState(1, 8d57e022-9e44-4efd-8e4e-230284f86376)", "without IVsUIShellOpenDocument3: " },
+                Components.PreviewTab());
 
         [Fact]
         public void FloatingWindowOwnerFollowsTheSetting() =>

@@ -14,7 +14,7 @@ using Xunit;
 
 [assembly: RegisterThemeColor("TestWarning", LightForegroundColor = "#FF0000", DarkForegroundColor = "#00FF00", DarkBackgroundColor = "#80112233",
     HighContrastForeground = SystemColor.WindowText)]
-[assembly: RegisterThemeColor("TestPlain", LightBackgroundColor = "White")]
+[assembly: RegisterThemeColor("TestPlain", LightBackgroundColor = "White", DarkForegroundColor = "(107:31:5)")]
 [assembly: RegisterHighlighter("TestHighlight", DarkForegroundColor = "#102030", DarkBackgroundColor = "#405060",
     HighContrastForegroundMode = HighContrastMode.Auto, HighContrastBackgroundMode = HighContrastMode.Palette)]
 [assembly: RegisterHighlighter("TestContrastOnly", ThemeEntryName = "Contrast only", AppendProductToThemeName = true,
@@ -90,6 +90,7 @@ namespace JetBrains.VsIntegration.SinceVs11.Tests
             Assert.Equal(new byte[] { 255, 255, 255, 255 }, light[1].Background);
             var dark = Unpack((byte[])values[1].Value, category.CategoryGuid);
             Assert.Equal(new byte[] { 0x11, 0x22, 0x33, 0x80 }, dark[0].Background);
+            Assert.Equal(new byte[] { 107, 31, 5, 255 }, dark[1].Foreground);
             var contrast = Assert.Single(Unpack((byte[])values[2].Value, category.CategoryGuid));
             Assert.Equal(("TestWarning", (byte)__VSCOLORTYPE.CT_SYSCOLOR), (contrast.Name, contrast.ForegroundType));
             Assert.Equal(BitConverter.GetBytes((uint)SystemColor.WindowText), contrast.Foreground);

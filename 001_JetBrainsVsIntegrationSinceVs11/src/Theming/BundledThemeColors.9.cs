@@ -101,7 +101,7 @@ namespace JetBrains.VsIntegration.SinceVs11.Theming
             {
                 get
                 {
-                    // Every key in this class uses a Background type, as the served tables do. The
+                    // Every key in this file uses a Background type, as the served tables do. The
                     // name says which part of the tab the color paints; the key type says which
                     // half of the theme entry is read.
                     return _FileTabInactiveDocumentBorderBackgroundColorKey ?? (_FileTabInactiveDocumentBorderBackgroundColorKey = new ThemeResourceKey(Category, "FileTabInactiveDocumentBorderBackground", ThemeResourceKeyType.BackgroundColor));
