@@ -13,8 +13,10 @@ namespace Spring.WinForms.Start
 
         protected override void ReallyRun()
         {
-            var view = new DocumentView(++count);
-            App.Instance.Workspaces["DocumentWorkspace"].Show(view, view.Text);
+            var workspace = App.Instance.Workspaces["DocumentWorkspace"];
+            // Counts on from the highest restored number.
+            var view = new DocumentView(count = workspace.Views.OfType<DocumentView>().Select(v => v.Number).Concat(new[] { count }).Max() + 1);
+            workspace.Show(view, view.Text);
         }
     }
 
@@ -92,6 +94,18 @@ namespace Spring.WinForms.Start
             if (App.Instance.Workspaces["DocumentWorkspace"].ActiveView is DocumentView document)
                 document.Zoom(float.Parse(Level.TrimEnd('%')) / 100);
             EventLog.Write("zoom " + Level);
+        }
+    }
+
+    /// <summary>Closes the view holding the focus, else the active document, else the active tool window, through its workspace.</summary>
+    public class CloseViewCommand : BaseCommand
+    {
+        protected override void ReallyRun()
+        {
+            var workspaces = new[] { "DocumentWorkspace", "ToolboxWorkspace" }.Select(name => App.Instance.Workspaces[name]).ToList();
+            var focused = workspaces.SelectMany(w => w.Views.Where(v => v.ContainsFocus).Select(v => (w, v)));
+            var (workspace, view) = focused.Concat(workspaces.Where(w => w.ActiveView != null).Select(w => (w, w.ActiveView))).FirstOrDefault();
+            workspace?.Close(view);
         }
     }
 

@@ -28,6 +28,7 @@ namespace Spring.WinForms.Start
         public static IApplication Start(string folder)
         {
             var app = App.Instance;
+            Directory.CreateDirectory(folder);
             string layout = Path.Combine(folder, "layout.xml"), window = Path.Combine(folder, "window.txt");
             if (File.Exists(layout) && File.Exists(window))
             {

@@ -43,7 +43,11 @@ namespace Spring.WinForms.Start
 
         public string PersistPadId { get; set; }
 
-        public void Zoom(float factor) => text.Font = new Font(FontFamily.GenericSansSerif, 9 * factor);
+        public void Zoom(float factor)
+        {
+            text.Font = new Font(FontFamily.GenericSansSerif, 9 * factor);
+            PerformLayout();
+        }
     }
 
     /// <summary>The event log, as a tool window.</summary>

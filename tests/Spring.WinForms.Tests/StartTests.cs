@@ -1,9 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Spring.Context.Support;
 using Spring.WinForms.Start;
+using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -17,7 +19,6 @@ namespace Spring.WinForms.Tests
 
         private Form Start()
         {
-            Directory.CreateDirectory(folder);
             ContextRegistry.RegisterContext(new XmlApplicationContext("file://objects.xml"));
             App.InitializeInstance();
             Program.Start(folder);
@@ -58,7 +59,7 @@ namespace Spring.WinForms.Tests
         }
 
         [Fact]
-        public void DocumentAndToolViewsOpenInTheirWorkspacesWithEventsAndTheComboboxZooms()
+        public void DocumentAndToolViewsOpenInTheirWorkspacesWithEventsZoomAndClose()
         {
             var form = Start();
             MenuItem(form, "File", "New").PerformClick();
@@ -67,15 +68,21 @@ namespace Spring.WinForms.Tests
             var tools = App.Instance.Workspaces["ToolboxWorkspace"];
             Assert.IsType<DocumentView>(documents.ActiveView);
             Assert.IsType<EventsView>(tools.ActiveView);
+            var eventsWindow = ((DockContent)tools.ActiveView.Parent).Pane.DockWindow;
+            var dockControls = eventsWindow.Parent.Controls;
+            Assert.True(dockControls.GetChildIndex(eventsWindow) < dockControls.GetChildIndex(dockControls.OfType<AutoHideStripBase>().Single()));
 
-            var zoom = (ToolStripComboBox)Toolbar(form).Items[4];
+            var zoom = ((ToolStripComboBox)Toolbar(form).Items[4]).ComboBox;
             zoom.SelectedItem = "200%";
-            ((ZoomCommand)App.Instance.Commands["zoom"]).Run();
-            Assert.Contains("zoom 100%", EventLog.Lines);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(zoom, new object[] { EventArgs.Empty });
+            var text = documents.ActiveView.Controls[0];
+            Assert.Equal(18, text.Font.Size);
+            Assert.Equal(documents.ActiveView.ClientSize, text.Size);
 
-            documents.Close(documents.ActiveView);
-            tools.Close(tools.ActiveView);
+            MenuItem(form, "File", "Close").PerformClick();
+            MenuItem(form, "File", "Close").PerformClick();
             Assert.Empty(documents.Views);
+            Assert.Empty(tools.Views);
             Assert.Contains("DocumentWorkspace: closed Document 1", EventLog.Lines);
             Assert.Contains("ToolboxWorkspace: closed Events", EventLog.Lines);
             form.Close();
@@ -112,13 +119,18 @@ namespace Spring.WinForms.Tests
             var form = Start();
             MenuItem(form, "File", "New").PerformClick();
             MenuItem(form, "View", "Events").PerformClick();
+            var viewMenu = (ToolStripMenuItem)form.MainMenuStrip.Items[1];
             MenuItem(form, "File", "Exit").PerformClick();
             Assert.Equal(new[] { "AppClosing", "AppClosed" }, EventLog.Lines.Skip(EventLog.Lines.Count - 2));
             Assert.True(File.Exists(Path.Combine(folder, "layout.xml")));
+            Assert.True(viewMenu.DropDown.IsDisposed);
 
-            Start();
-            Assert.IsType<DocumentView>(App.Instance.Workspaces["DocumentWorkspace"].Views.Single());
+            form = Start();
+            var documents = App.Instance.Workspaces["DocumentWorkspace"];
+            Assert.Same(documents.Views.Single(), documents.ActiveView);
             Assert.IsType<EventsView>(App.Instance.Workspaces["ToolboxWorkspace"].Views.Single());
+            MenuItem(form, "File", "New").PerformClick();
+            Assert.Equal("Document 2", documents.ActiveView.Text);
             App.Instance.Exit();
         }
     }

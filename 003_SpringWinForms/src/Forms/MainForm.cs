@@ -26,6 +26,9 @@ namespace Spring.WinForms.Forms
             // The menu docks above the tool strip container, whose top panel shows one row only.
             this.Controls.Add(menuStrip);
             this.MainMenuStrip = menuStrip;
+            // Mono leaves undisposed drop-downs (and a combo box in one) to finalizers that run
+            // after the display is gone.
+            this.Closed += (s, e) => { foreach (var item in menuStrip.Items) (item as ToolStripDropDownItem)?.DropDown.Dispose(); };
         }
 
         public void SetToolbars(ToolStrip[] toolStrips)
@@ -63,6 +66,12 @@ namespace Spring.WinForms.Forms
                     }
                     return null;
                 });
+            // Under Mono the dock panel raises ActiveContentChanged only on an explicit activation,
+            // so the restored active document is activated in its workspace.
+            var restored = (dockWorkspaceContainer1.ActiveDocument as DockContent)?.Controls[0];
+            foreach (IWorkspace workspace in App.Instance.Workspaces.Values)
+                if (restored != null && workspace.Views.Contains(restored))
+                    workspace.Activate(restored);
         }
 
         public event Action<EventArgs> MainFormClosed;

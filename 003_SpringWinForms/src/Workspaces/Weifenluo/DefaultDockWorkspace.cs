@@ -66,6 +66,8 @@ namespace Spring.WinForms.Workspaces.Weifenluo
             {
                 DockContent content = GetContent(view, param);
                 content.Show(container);
+                // Under Mono a new dock window can stay below the dock panel's auto-hide strip.
+                content.Pane?.DockWindow?.BringToFront();
             }
             else
                 Activate(view);
