@@ -70,6 +70,7 @@ namespace Spring.WinForms.Tests
             var age = new TextBox();
             provider.BindControl("name", name);
             provider.BindControl("age", age);
+            provider.BindControl("age", name);
             var errors = new ValidationErrors();
             errors.AddError("name", new ErrorMessage("Name is required"));
             errors.AddError("name", new ErrorMessage("Name is too short"));

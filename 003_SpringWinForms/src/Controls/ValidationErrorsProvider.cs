@@ -62,8 +62,9 @@ namespace Spring.WinForms.Controls
                                   ? ErrorBlinkStyle.AlwaysBlink
                                   : ErrorBlinkStyle.NeverBlink;
 
-            // Every bound provider is refreshed, so a provider without errors gets a null message
-            // and its icon is cleared.
+            // Every bound provider is refreshed, so a control whose providers have no errors gets
+            // a null message and its icon is cleared.
+            Dictionary<Control, string> combined = new Dictionary<Control, string>();
             foreach (string provider in controls.Keys)
             {
                 IList providerErrors = errors.GetResolvedErrors(provider, messageSource);
@@ -84,8 +85,16 @@ namespace Spring.WinForms.Controls
                 }
                 foreach (Control control in controls[provider])
                 {
-                    this.SetError(control, errorString);
+                    string existing;
+                    if (!combined.TryGetValue(control, out existing) || existing == null)
+                        combined[control] = errorString;
+                    else if (errorString != null)
+                        combined[control] = existing + System.Environment.NewLine + errorString;
                 }
+            }
+            foreach (KeyValuePair<Control, string> entry in combined)
+            {
+                this.SetError(entry.Key, entry.Value);
             }
         }
 
