@@ -48,6 +48,7 @@ namespace Spring.WinForms.Tests
             var b = new TestCommand();
             root.Add("a", "/Menu/File/A", a, null, Keys.None, CommandType.Item);
             root.Add("b", "/Menu/Edit/B", b, null, Keys.None, CommandType.Item);
+            root.AddSeparator("/Menu/File/sep");
 
             root.Get("/Menu").Enabled = false;
             root.Get("/Menu/Edit").Visible = false;

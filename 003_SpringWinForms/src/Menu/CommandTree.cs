@@ -186,7 +186,7 @@ namespace Spring.WinForms.Menu
       }
       else
       {
-        if(onCommand!=null)
+        if(onCommand!=null && command!=null)
           onCommand(command);
       }
     }
