@@ -46,15 +46,20 @@ namespace Spring.WinForms.Workspaces
 
         protected override void DoActivate(System.Windows.Forms.Control view)
         {
-            // A modal dialog cannot be brought forward on request, so activation is rejected.
-            throw new NotSupportedException();
+            // The dialog holding the view is brought forward; a view without one cannot be activated.
+            Form form = view.FindForm();
+            if (form == null)
+                throw new NotSupportedException();
+            form.Activate();
         }
 
         protected override void DoClose(System.Windows.Forms.Control view)
         {
-            modalForm.Close();
-            modalForm.Dispose();
-            modalForm = null;
+            Form form = view.FindForm();
+            form.Close();
+            form.Dispose();
+            if (form == modalForm)
+                modalForm = null;
         }
     }
 }
