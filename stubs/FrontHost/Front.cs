@@ -89,7 +89,7 @@ namespace FrontHost
             {
                 db.Open();
                 Execute(db, "create table Entities(Type TEXT, xml TEXT)");
-                Execute(db, "create table Products(Id BLOB, AccountingCategory BLOB NOT NULL, CookingPlaceType TEXT NOT NULL, Deleted INTEGER)");
+                Execute(db, "create table Products(Id BLOB, AccountingCategory BLOB, CookingPlaceType TEXT NOT NULL, Deleted INTEGER)");
                 foreach (var category in Categories)
                     Execute(db, "insert into Entities(Type, xml) values ('Brarovo.CashServer.Data.AccountingCategory', @xml)",
                         ("@xml", "<r><id>" + category.Value + "</id><name>" + category.Key + "</name></r>"));

@@ -114,6 +114,17 @@ namespace EpitomeTests
                 Assert.Equal(new[] { "Drinks", "Товар" }, db.AccountingCategories.Select(c => c.Name).OrderBy(n => n).ToArray());
                 Assert.Equal(plugin.Front.Categories["Drinks"], db.GetAccountingCategoryForProduct(plugin.Front.Products[2].Id));
                 Assert.Null(db.GetAccountingCategoryForProduct(Guid.NewGuid()));
+
+                var path = System.IO.Path.Combine(plugin.Front.GetConfigsDirectoryPath(), "..", "EntitiesStorage", "Entities", "entities.db");
+                using (var connection = new System.Data.SQLite.SQLiteConnection("Data Source=" + path))
+                using (var command = new System.Data.SQLite.SQLiteCommand("insert into Products(rowid, Id, CookingPlaceType, Deleted) values (0, @id, 'Kitchen', 0)", connection))
+                {
+                    connection.Open();
+                    command.Parameters.AddWithValue("@id", Guid.NewGuid());
+                    command.ExecuteNonQuery();
+                }
+                db.RefreshData();
+                Assert.Equal(plugin.Front.Categories["Drinks"], db.GetAccountingCategoryForProduct(plugin.Front.Products[2].Id));
             }
         }
     }

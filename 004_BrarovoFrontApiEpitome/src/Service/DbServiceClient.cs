@@ -123,8 +123,9 @@ namespace Brarovo.Front.Api.Epitome.Service
                 while (res.Read())
                 {
                     Guid prodId = res.GetGuid(0);
-                    // GetGuid throws on a NULL category, and the catch then drops every remaining
-                    // product.
+                    // A product with a NULL category is skipped, since GetGuid would throw on it.
+                    if (res.IsDBNull(1))
+                        continue;
                     Guid cat = res.GetGuid(1);
                     productToAccountCategory.Add(new ProductToAccountCategory { BraratroId = prodId, AccCategory = cat });
                 }
