@@ -1,12 +1,14 @@
 using System.Runtime.Serialization;
-using System.Text.Json;
+using System.IO;
+using System.Runtime.Serialization.Json;
+using System.Text;
 using Brarovo.Front.Api.Data.Common;
 
 namespace Brarovo.Front.Api.Epitome.Service
 {
 	/// <summary>
 	/// Holds a value as JSON with a cached typed copy. It writes with DataContractJsonSerializer
-	/// but reads with System.Text.Json.
+	/// and reads with DataContractJsonSerializer.
 	/// </summary>
 	public abstract class StoredAsJson : Entity, IStoredAsJson
 	{
@@ -47,7 +49,10 @@ namespace Brarovo.Front.Api.Epitome.Service
 			// T still gets the first object cast.
 			if (RawValue == null && json != null)
 			{
-				RawValue = JsonSerializer.Deserialize<T>(json);
+				using (var stream = new MemoryStream(Encoding.UTF8.GetBytes(json)))
+				{
+					RawValue = new DataContractJsonSerializer(typeof(T)).ReadObject(stream);
+				}
 			}
 			return (T)RawValue;
 		}
