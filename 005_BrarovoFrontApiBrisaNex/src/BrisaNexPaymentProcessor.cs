@@ -335,10 +335,10 @@ namespace Brarovo.Front.Api.BrisaNex
                 
                 var externalDataKey = "brisaNexGuestExternalData";
                 var guestJsonData = PluginContext.Operations.TryGetOrderExternalDataByKey(order, externalDataKey);
-                // Orders with no guest data are skipped entirely, even when sending payments
-                // without a folio is turned on.
-                if (guestJsonData == null) return;
-                var externalData = JsonConvert.DeserializeObject<BrisaNexExternalDataInOrder>(guestJsonData);
+                // Orders with no guest data are skipped unless sending payments without a folio
+                // is turned on.
+                if (guestJsonData == null && !BrisaNexGlobalSettings.SendPayWithOutFolio) return;
+                var externalData = guestJsonData == null ? null : JsonConvert.DeserializeObject<BrisaNexExternalDataInOrder>(guestJsonData);
                 BrisaNexGuest guest = externalData?.Guest;
                 var chequeNumber = BrisaNexServiceClient.GenerateChequeNumber(device, order);
                 

@@ -185,6 +185,11 @@ namespace BrisaNexTests
                 plugin.Configure();
                 plugin.Run("order", "add 0 1 10", Attach101, "payment 2 10", "y", "pay", "cheque");
                 Assert.Equal(("1_12_1", "F100", "3"), Assert.Single(plugin.Hotel.Receipts));
+
+                plugin.Configure().SendPayWithOutFolio = true;
+                Services.BrisaNexGlobalSettings.Save();
+                plugin.Run("order", "add 0 1 10", "payment 0 10", "pay", "cheque");
+                Assert.Equal(("1_12_2", null, "3"), plugin.Hotel.Receipts[1]);
             }
         }
     }
