@@ -50,7 +50,7 @@ namespace Brarovo.Front.Api.BrisaNex.Data
 
         public List<Tag> Tags { get; set; }
 
-        public bool HasTags => Tags.Any();
+        public bool HasTags => Tags != null && Tags.Any();
     }
 
     internal sealed class NullToNoInfoMapper : MemberMapper
