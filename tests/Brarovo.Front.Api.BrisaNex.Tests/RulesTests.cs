@@ -120,6 +120,9 @@ namespace BrisaNexTests
                 var order = Dinner(front);
                 order.ItemList.Add(new ProductItem { Product = front.Products[2], Amount = 1, Price = 5m, Cost = 5m, ResultSum = 5m, Guest = order.GuestList[0] });
                 order.ItemList.Add(new ProductItem { Product = front.Products[2], Amount = 1, Price = 5m, Cost = 5m, ResultSum = 5m, Guest = order.GuestList[0] });
+                var pizza = order.ItemList.OfType<CompoundItem>().Single();
+                order.ItemList.Add(new CompoundItem { Template = pizza.Template, Primary = pizza.Primary, Secondary = pizza.Secondary, Guest = order.GuestList[0] });
+                front.AddProduct(order, front.Products[0], 1, 10m);
                 order.ExternalData["brisaNexGuestExternalData"] =
                     "{\"Guest\":{\"Name\":\"John Smith\",\"RoomNumber\":\"101\",\"Account\":\"F100\",\"Balance\":12.5,\"Tags\":[]}}";
                 var payment = new PaymentItem { Type = plugin.Type(PaymentTypeKind.External), Sum = order.ResultSum };
@@ -132,7 +135,8 @@ namespace BrisaNexTests
                 Assert.Contains("Front Cafe", doc.Elements("left").Select(e => e.Value));
                 Assert.Equal(new[] { "Soup", "2", "", "20,00" }, cells.Skip(cells.IndexOf("Soup")).Take(4));
                 Assert.Equal(new[] { "Wine", "2", "", "10,00" }, cells.Skip(cells.LastIndexOf("Wine")).Take(4));
-                Assert.Contains(cells, c => c.StartsWith("Pizza"));
+                Assert.Equal(new[] { "Soup", "1", "", "10,00" }, cells.Skip(cells.LastIndexOf("Soup")).Take(4));
+                Assert.Equal(2, cells.Count(c => c.StartsWith("Pizza")));
                 Assert.Contains(doc.Descendants("c").Select(c => c.Value), c => c.Contains("Happy hour"));
                 Assert.Contains("Room charge=" + order.ResultSum.ToString("0.00", new System.Globalization.CultureInfo("ru-RU")), pairs);
                 Assert.Contains("Room:=101", pairs);

@@ -440,11 +440,14 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             decimal orderItemAmount = itemList.Sum(GetItemAmount);
             decimal orderItemCost = itemList.Sum(GetItemCost);
 
-            if (firstItem is IOrderCompoundItem compoundItem)
+            if (firstItem is IOrderCompoundItem)
             {
-                // A compound item group prints only the first item's components, while amount and
+                // A compound item group prints each item's components separately, while amount and
                 // cost summed above are not used on this path.
-                BuildCompoundItemGroup(cells, compoundItem, additionalSpace, isPartOfCombo);
+                foreach (var compoundItem in itemList.OfType<IOrderCompoundItem>())
+                {
+                    BuildCompoundItemGroup(cells, compoundItem, additionalSpace, isPartOfCombo);
+                }
                 return;
             }
 
@@ -1033,7 +1036,14 @@ namespace Brarovo.Front.Api.BrisaNex.Service
                 if (x.Product.Id != y.Product.Id) return false;
                 if (x.ProductCustomName != y.ProductCustomName) return false;
                 if ((x.Size?.Id ?? Guid.Empty) != (y.Size?.Id ?? Guid.Empty)) return false;
+                if (HasCommentOrModifiers(x) || HasCommentOrModifiers(y)) return false;
                 return x.Price == y.Price;
+            }
+
+            private static bool HasCommentOrModifiers(IOrderProductItem item)
+            {
+                if (item is IOrderCookingItem cooking && cooking.Comment != null && !cooking.Comment.Deleted) return true;
+                return item.AssignedModifiers != null && item.AssignedModifiers.Any(m => m.DeletionMethod == null);
             }
 
             private bool AreCompoundItemsEqual(IOrderCompoundItem x, IOrderCompoundItem y)
