@@ -56,8 +56,10 @@ namespace Brarovo.Front.Api.BrisaNex.Service
                     using (var command = new SQLiteCommand("select Id, AccountingCategory from Products where CookingPlaceType is not null and Deleted=0", db))
                     using (var reader = command.ExecuteReader())
                     {
+                        // A product with a NULL category is skipped, since GetGuid would throw on it.
                         while (reader.Read())
-                            products.Add(new ProductToAccountCategory { BraratroId = reader.GetGuid(0), AccCategory = reader.GetGuid(1) });
+                            if (!reader.IsDBNull(1))
+                                products.Add(new ProductToAccountCategory { BraratroId = reader.GetGuid(0), AccCategory = reader.GetGuid(1) });
                     }
                 }
             }
