@@ -246,10 +246,10 @@ namespace Brarovo.Front.Api.Epitome
         // All() is true for an order with no payments, which also skips the guest upload.
         var allPreliminary = order.Payments.All(x => x.Type.Kind == PaymentTypeKind.Preliminary);
         var epitomeGuestExternalData = PluginContext.Operations.TryGetOrderExternalDataByKey(order, "epitomeGuestExternalData");
-        // Without guest data nothing is sent, not even a refund correction or the no-folio upload.
-        if (epitomeGuestExternalData == null)
+        // Without guest data nothing is sent unless payments without a folio are sent.
+        if (epitomeGuestExternalData == null && !DriverSettings.SendPayWithOutFolio)
           return;
-        var guest = JsonConvert.DeserializeObject<EpitomeExternalDataInOrder>(epitomeGuestExternalData)
+        var guest = epitomeGuestExternalData == null ? null : JsonConvert.DeserializeObject<EpitomeExternalDataInOrder>(epitomeGuestExternalData)
           ?.Guest;
 
         var chequeNumber = EpitomeServiceClient.GenerateChequeNumber(device, order);
@@ -270,7 +270,7 @@ namespace Brarovo.Front.Api.Epitome
           
         if (guest == null)
         {
-          // With JSON but no guest, the payment is uploaded without a folio only if
+          // Without a guest, the payment is uploaded without a folio only if
           // SendPayWithOutFolio is set.
           if (DriverSettings.SendPayWithOutFolio)
           {

@@ -162,11 +162,11 @@ namespace HotelServer
             Reply(context, 200, new JObject());
         }
 
-        /// <summary>Reverses the charges the request names.</summary>
+        /// <summary>Cancels the receipts and reverses the charges the request names.</summary>
         private void Correct(HttpListenerContext context, JObject body)
         {
             var ids = body["OrderIds"]?.Select(i => (string)i).ToList() ?? new List<string>();
-            var unknown = ids.FirstOrDefault(id => !Charges.ContainsKey(id));
+            var unknown = ids.FirstOrDefault(id => !Charges.ContainsKey(id) && !Receipts.Any(r => r.id == id));
             if (ids.Count == 0 || unknown != null)
             {
                 Reply(context, 404, Error("Unknown order id " + unknown));
@@ -174,7 +174,10 @@ namespace HotelServer
             }
             foreach (var id in ids)
             {
-                var charge = Charges[id];
+                if (Receipts.RemoveAll(r => r.id == id) > 0)
+                    log.WriteLine("cancelled receipt " + id);
+                if (!Charges.TryGetValue(id, out var charge))
+                    continue;
                 var folio = Folio(charge.folio);
                 folio["Balance"] = (decimal)folio["Balance"] - charge.sum;
                 Charges.Remove(id);

@@ -112,6 +112,13 @@ namespace EpitomeTests
                 plugin.Run("order", "add 0 1 10", "button 0", "101", "0", "payment 2 10", "y", "pay", "cheque");
                 Assert.Equal(("1_12_1", "F100", "5"), Assert.Single(plugin.Hotel.Receipts));
                 Assert.Equal(10m, plugin.Hotel.Balance("F100"));
+
+                plugin.Configure().SendPayWithOutFolio = true;
+                Services.DriverSettings.Save();
+                plugin.Run("order", "add 0 1 10", "payment 0 10", "pay", "cheque");
+                Assert.Equal(("1_12_2", null, "0"), plugin.Hotel.Receipts[1]);
+                plugin.Run("refund");
+                Assert.Single(plugin.Hotel.Receipts);
             }
         }
 
