@@ -169,9 +169,7 @@ namespace Brarovo.Front.Api.Epitome.Data
         /// </summary>
         public bool HasTags
         {
-            // Throws when Tags is null; only objects built by ConvertToEpitomeGuests are sure to
-            // have a list.
-            get { return Tags.Any(); }
+            get { return Tags != null && Tags.Any(); }
         }
     }
 }
