@@ -51,9 +51,7 @@ namespace Brarovo.Front.Api.Epitome.Service
                 return null;
             }
             // The first match wins if a product appears twice; an unknown product gives null.
-            var res=_productToAccountCategory.FirstOrDefault(x => x.BraratroId == id)?.AccCategory;
-
-            return res;
+            return _productToAccountCategory.FirstOrDefault(x => x.BraratroId == id)?.AccCategory;
         }
 
         /// <summary>

@@ -12,25 +12,23 @@ namespace Brarovo.Front.Api.Epitome.Service
         public static T FromJson<T>(this Stream stream)
         {
             var deserializer = new DataContractJsonSerializer(typeof(T));
-            var result = (T)deserializer.ReadObject(stream);
-            return result;
+            return (T)deserializer.ReadObject(stream);
         }
 
         public static string ToJson(this object obj)
         {
-            var deserializer = new DataContractJsonSerializer(obj.GetType());
+            var serializer = new DataContractJsonSerializer(obj.GetType());
 
             using (var ms = new MemoryStream())
             {
-                deserializer.WriteObject(ms, obj);
+                serializer.WriteObject(ms, obj);
 
                 // Rewinds after writing; without this, ReadToEnd would start at the end and return
                 // an empty string.
                 ms.Seek(0, SeekOrigin.Begin);
                 using (var streamReader = new StreamReader(ms))
                 {
-                    var json = streamReader.ReadToEnd();
-                    return json;
+                    return streamReader.ReadToEnd();
                 }
             }
         }
