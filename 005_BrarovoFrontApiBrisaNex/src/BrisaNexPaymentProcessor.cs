@@ -63,7 +63,7 @@ namespace Brarovo.Front.Api.BrisaNex
                     {
                         PluginContext.Log.Error("Print failed: " + ex.Message);
                         PluginContext.Operations.AddErrorMessage(
-                                string.Format(BrisaNexLocalResources.ErrPrintBill, ex.Message), PaymentSystemName, TimeSpan.FromSeconds(15));
+                                string.Format(BrisaNexLocalResources.ErrPrintBill, ex.Message), PaymentSystemName, TimeSpan.FromSeconds(Constants.MessageTimeInSeconds));
                     }
                     printConfirmed = viewManager.ShowYesNoCancelPopup(
                         BrisaNexLocalResources.ConfirmationTitle,

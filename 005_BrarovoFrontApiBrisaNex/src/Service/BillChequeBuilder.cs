@@ -78,7 +78,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             var restaurant = operationService.GetHostRestaurant();
 
             // Разделитель
-            doc.Add(new XElement("left", new string('*', 42)));
+            doc.Add(new XElement("left", new string('*', Constants.NumberOfCharactersPerLine)));
 
             // Название ресторана
             string restaurantName = restaurant.Name ?? BrisaNexLocalResources.BillDefaultRestaurant;
@@ -93,7 +93,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             }
 
             // Разделитель
-            doc.Add(new XElement("left", new string('*', 42)));
+            doc.Add(new XElement("left", new string('*', Constants.NumberOfCharactersPerLine)));
 
             // Заголовок счёта
             doc.Add(new XElement("center", BrisaNexLocalResources.BillGuestChequeTitle));
@@ -260,14 +260,14 @@ namespace Brarovo.Front.Api.BrisaNex.Service
         {
             // Заголовок гостя
             cells.Add(new XElement("c",
-                new XAttribute("colspan", "4"),
+                new XAttribute("colspan", Constants.BillTableFullWidth),
                 guest.Name ?? BrisaNexLocalResources.BillGuest
             ));
 
             BuildSingleGuest(cells, items);
 
             // Подчёркивание
-            cells.Add(new XElement("c", new XAttribute("colspan", "3")));
+            cells.Add(new XElement("c", new XAttribute("colspan", Constants.BillTableThreeColumns)));
             cells.Add(new XElement("c", new XElement("line")));
 
             // Итог гостя
@@ -280,7 +280,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             if (guestDiscountSum > decimal.Zero)
             {
                 cells.Add(new XElement("c",
-                    new XAttribute("colspan", "3"),
+                    new XAttribute("colspan", Constants.BillTableThreeColumns),
                     BrisaNexLocalResources.BillSubtotal
                 ));
                 cells.Add(new XElement("ct", FormatMoney(totalCost)));
@@ -291,7 +291,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             // total.
             var resultCost = totalCost - guestDiscountSum;
             cells.Add(new XElement("c",
-                new XAttribute("colspan", "3"),
+                new XAttribute("colspan", Constants.BillTableThreeColumns),
                 string.Format(BrisaNexLocalResources.BillTotalToPay, guest.Name ?? "")
             ));
             cells.Add(new XElement("ct", FormatMoney(resultCost)));
@@ -384,7 +384,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
                                        + FormatPercent(percent) + "%):";
 
                 cells.Add(new XElement("c",
-                    new XAttribute("colspan", "3"),
+                    new XAttribute("colspan", Constants.BillTableThreeColumns),
                     discountLabel
                 ));
 
@@ -463,7 +463,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             }
             else
             {
-                cells.Add(new XElement("c", new XAttribute("colspan", "2")));
+                cells.Add(new XElement("c", new XAttribute("colspan", Constants.BillTableTwoColumns)));
             }
 
             if (firstItem is IOrderCookingItem cookingItem)
@@ -494,7 +494,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             bool isHalfhalf = secondaryItem != null;
 
             cells.Add(new XElement("ct", additionalSpace + name));
-            cells.Add(new XElement("c", new XAttribute("colspan", "3")));
+            cells.Add(new XElement("c", new XAttribute("colspan", Constants.BillTableThreeColumns)));
             BuildItemComment(cells, compoundItem, additionalSpace);
 
             if (compoundItem.CommonModifiers != null)
@@ -522,7 +522,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             }
             else
             {
-                cells.Add(new XElement("c", new XAttribute("colspan", "2")));
+                cells.Add(new XElement("c", new XAttribute("colspan", Constants.BillTableTwoColumns)));
             }
 
             if (primaryItem.Modifiers != null)
@@ -545,7 +545,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
                 }
                 else
                 {
-                    cells.Add(new XElement("c", new XAttribute("colspan", "2")));
+                    cells.Add(new XElement("c", new XAttribute("colspan", Constants.BillTableTwoColumns)));
                 }
 
                 if (secondaryItem.Modifiers != null)
@@ -566,7 +566,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             if (cookingItem.Comment != null && !cookingItem.Comment.Deleted)
             {
                 cells.Add(new XElement("c",
-                    new XAttribute("colspan", "4"),
+                    new XAttribute("colspan", Constants.BillTableFullWidth),
                     additionalSpace + "  " + cookingItem.Comment.Comment));
             }
         }
@@ -622,7 +622,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             if (fullSum != resultCost)
             {
                 cells.Add(new XElement("c",
-                    new XAttribute("colspan", "3"),
+                    new XAttribute("colspan", Constants.BillTableThreeColumns),
                     BrisaNexLocalResources.BillFullSum
                 ));
                 cells.Add(new XElement("ct", FormatMoney(fullSum)));
@@ -632,7 +632,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             PrintOrderDiscounts(cells, totalDiscounts);
 
             cells.Add(new XElement("c",
-                new XAttribute("colspan", "3"),
+                new XAttribute("colspan", Constants.BillTableThreeColumns),
                 BrisaNexLocalResources.BillTotalToPayFinal
             ));
             cells.Add(new XElement("ct", FormatMoney(resultCost)));
@@ -641,7 +641,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
 
             // Оплата
             cells.Add(new XElement("c",
-                new XAttribute("colspan", "4"),
+                new XAttribute("colspan", Constants.BillTableFullWidth),
                 new XElement("pair",
                     new XAttribute("left", paymentTypeName),
                     new XAttribute("right", FormatMoney(paymentSum)))
@@ -662,7 +662,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
 
             // Номер комнаты
             cells.Add(new XElement("c",
-                new XAttribute("colspan", "4"),
+                new XAttribute("colspan", Constants.BillTableFullWidth),
                 new XElement("pair",
                     new XAttribute("left", BrisaNexLocalResources.BillRoomNumber),
                     new XAttribute("right", brisaNexGuest.RoomNumber ?? ""))
@@ -673,7 +673,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
 
             // Баланс
             cells.Add(new XElement("c",
-                new XAttribute("colspan", "4"),
+                new XAttribute("colspan", Constants.BillTableFullWidth),
                 new XElement("pair",
                     new XAttribute("left", BrisaNexLocalResources.BALANCE),
                     new XAttribute("right", FormatMoney(brisaNexGuest.Balance)))
@@ -681,7 +681,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
 
             // Лицевой счёт
             cells.Add(new XElement("c",
-                new XAttribute("colspan", "4"),
+                new XAttribute("colspan", Constants.BillTableFullWidth),
                 new XElement("pair",
                     new XAttribute("left", BrisaNexLocalResources.BillAccountNumber),
                     new XAttribute("right", brisaNexGuest.Account))
@@ -689,7 +689,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
 
             // Пустая строка
             cells.Add(new XElement("c",
-                new XAttribute("colspan", "4"),
+                new XAttribute("colspan", Constants.BillTableFullWidth),
                 new XElement("pair",
                     new XAttribute("left", " "),
                     new XAttribute("right", " "))
@@ -699,7 +699,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             if (Services.BrisaNexGlobalSettings.PrintSignaturePlace)
             {
                 cells.Add(new XElement("c",
-                    new XAttribute("colspan", "4"),
+                    new XAttribute("colspan", Constants.BillTableFullWidth),
                     new XElement("pair",
                         new XAttribute("left", BrisaNexLocalResources.BillGuestSignature),
                         new XAttribute("right", "_______________"))
@@ -728,7 +728,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
                                        + (isPositiveValue ? "-" : "+") + FormatPercent(percent) + "%):";
 
                 cells.Add(new XElement("c",
-                    new XAttribute("colspan", "3"),
+                    new XAttribute("colspan", Constants.BillTableThreeColumns),
                     discountLabel));
 
                 cells.Add(new XElement("ct", (isPositiveValue ? "-" : "+") + FormatMoney(Math.Abs(item.DiscountSum))));
@@ -914,13 +914,13 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             int labelLength = label.Length;
             // The first name line must share the 42-character width with the label and one space;
             // e.g. a 10-character label leaves 31.
-            int availableWidth = 42 - labelLength - 1; // -1 для пробела
+            int availableWidth = Constants.NumberOfCharactersPerLine - labelLength - 1; // -1 для пробела
 
             // Если всё помещается в одну строку
             if (guestName.Length <= availableWidth)
             {
                 cells.Add(new XElement("c",
-                    new XAttribute("colspan", "4"),
+                    new XAttribute("colspan", Constants.BillTableFullWidth),
                     new XElement("pair",
                         new XAttribute("left", label),
                         new XAttribute("right", guestName))
@@ -938,7 +938,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
                 string testLine = currentLine.Length == 0 ? word : currentLine + " " + word;
                 // Only the first line shares space with the label; continuation lines may use the
                 // full 42 characters.
-                int maxForThisLine = lines.Count == 0 ? availableWidth : 42;
+                int maxForThisLine = lines.Count == 0 ? availableWidth : Constants.NumberOfCharactersPerLine;
 
                 if (testLine.Length <= maxForThisLine)
                 {
@@ -967,7 +967,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             {
                 // Первая строка - с меткой
                 cells.Add(new XElement("c",
-                    new XAttribute("colspan", "4"),
+                    new XAttribute("colspan", Constants.BillTableFullWidth),
                     new XElement("pair",
                         new XAttribute("left", label),
                         new XAttribute("right", lines[0]))
@@ -977,7 +977,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
                 for (int i = 1; i < lines.Count; i++)
                 {
                     cells.Add(new XElement("c",
-                        new XAttribute("colspan", "4"),
+                        new XAttribute("colspan", Constants.BillTableFullWidth),
                         new XElement("right", lines[i])
                     ));
                 }
@@ -986,7 +986,7 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             {
                 // Пустой ФИО
                 cells.Add(new XElement("c",
-                    new XAttribute("colspan", "4"),
+                    new XAttribute("colspan", Constants.BillTableFullWidth),
                     new XElement("pair",
                         new XAttribute("left", label),
                         new XAttribute("right", ""))
