@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.IO;
-using System.Runtime.Serialization.Json;
 using System.Text;
 using Brarovo.Front.Api.Data.Common;
 
@@ -51,7 +50,7 @@ namespace Brarovo.Front.Api.Epitome.Service
 			{
 				using (var stream = new MemoryStream(Encoding.UTF8.GetBytes(json)))
 				{
-					RawValue = new DataContractJsonSerializer(typeof(T)).ReadObject(stream);
+					RawValue = stream.FromJson<T>();
 				}
 			}
 			return (T)RawValue;
