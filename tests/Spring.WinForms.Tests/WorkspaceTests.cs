@@ -37,6 +37,12 @@ namespace Spring.WinForms.Tests
 
             Assert.Equal(new[] { "showing first", "shown first", "showing second", "shown second", "activated first",
                                  "closing first", "closing first", "closed first", "activated second" }, events);
+
+            workspace.Show(first);
+            workspace.Show(second);
+            Assert.True(workspace.Close(second));
+            Assert.Equal(new[] { first }, workspace.Views);
+            Assert.Same(first, workspace.ActiveView);
         }
     }
 }

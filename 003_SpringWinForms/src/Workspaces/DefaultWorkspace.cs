@@ -69,9 +69,10 @@ namespace Spring.WinForms.Workspaces
 			    throw new ArgumentNullException("param");
 
 		    // Registers the view before DoShow so subclass code and handlers already see it in
-		    // Views; showing the same view twice adds a duplicate entry to the list.
+		    // Views; a view shown again keeps its one entry.
 		    parameters[view] = param;
-		    views.Add(view);
+		    if (!views.Contains(view))
+			    views.Add(view);
 
             OnViewShowing(view);
 
