@@ -32,9 +32,16 @@ namespace Spring.WinForms.Tests
   </wf:application>
 </objects>";
 
+        public class TypedApplication : DefaultApplication { }
+
         [Fact]
         public void WinFormsNamespaceBuildsTheApplication()
         {
+            string typed = Path.Combine(Path.GetTempPath(), "spring-winforms-typed.xml");
+            File.WriteAllText(typed, "<objects xmlns='http://www.springframework.net' xmlns:wf='http://www.springframework.net/winforms'>"
+                                     + "<wf:application type='Spring.WinForms.Tests.ConfigTests+TypedApplication, Spring.WinForms.Tests'/></objects>");
+            Assert.IsType<TypedApplication>(new XmlApplicationContext("file://" + typed)["Application"]);
+
             string path = Path.Combine(Path.GetTempPath(), "spring-winforms-test.xml");
             File.WriteAllText(path, Objects);
             var context = new XmlApplicationContext("file://" + path);

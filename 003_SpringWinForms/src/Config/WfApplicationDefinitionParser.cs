@@ -27,9 +27,7 @@ namespace Spring.WinForms.Config
                 {
                     throw new ObjectDefinitionStoreException("The 'type' attribute does not need to be present, but if it is it must not be empty: got '" + typeName + "'.");
                 }
-                // The resolved type is stored in the field, so it also becomes the default for
-                // later elements handled by this parser instance.
-                type = TypeResolutionUtils.ResolveType(typeName);
+                return TypeResolutionUtils.ResolveType(typeName);
             }
             return type;
         }
