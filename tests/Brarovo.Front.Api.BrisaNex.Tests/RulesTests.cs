@@ -142,6 +142,18 @@ namespace BrisaNexTests
                 Assert.Contains("Room:=101", pairs);
                 Assert.Contains("Account:=F100", pairs);
                 Assert.Contains(pairs, p => p.StartsWith("Signature:"));
+
+                var ann = new Named { Name = "Ann" };
+                order.GuestList.Add(ann);
+                var tea = new ProductItem { Product = front.Products[2], Amount = 1, Price = 5m, Cost = 5m, ResultSum = 5m, Guest = ann };
+                order.ItemList.Add(tea);
+                var service = new AppliedDiscount { DiscountSum = -1m, Type = new Named { Name = "Service" } };
+                service.SumByItem[tea.Id] = -1m;
+                order.Discounts.Add(service);
+                var lines = new BillChequeBuilder(order, payment, front.Register, front).Build().Doc.Descendants()
+                    .Where(e => e.Name == "c" || e.Name == "ct").Select(e => e.Value).ToList();
+                Assert.Equal(new[] { "Subtotal", "5,00", "Discount \"Service\" (+20%):", "+1,00", "To pay Ann", "6,00" },
+                             lines.Skip(lines.IndexOf("To pay Ann") - 4).Take(6));
             }
         }
     }

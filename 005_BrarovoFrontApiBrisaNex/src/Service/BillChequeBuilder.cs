@@ -275,9 +275,9 @@ namespace Brarovo.Front.Api.BrisaNex.Service
             decimal totalCost = CalculateItemsTotal(itemsList);
             decimal guestDiscountSum = CalculateGuestDiscountSum(itemsList);
 
-            // Subtotal and discount lines appear only when the guest has a net positive discount;
-            // a pure surcharge only changes the total.
-            if (guestDiscountSum > decimal.Zero)
+            // Subtotal and discount or surcharge lines appear whenever the guest's discount sum is
+            // not zero.
+            if (guestDiscountSum != decimal.Zero)
             {
                 cells.Add(new XElement("c",
                     new XAttribute("colspan", Constants.BillTableThreeColumns),
