@@ -72,6 +72,10 @@ namespace EpitomeTests
 
                 plugin.Run("button 0", "999");
                 Assert.Contains("[error popup] Nothing found", plugin.Output.ToString());
+
+                plugin.Hotel.Folios[0]["RoomNo"] = new Newtonsoft.Json.Linq.JArray();
+                plugin.Run("button 0", "101");
+                Assert.Contains("ERROR in AttachGuest Error retrieving the guest list: Can not convert Array to String.", plugin.Output.ToString());
             }
         }
 
@@ -100,6 +104,13 @@ namespace EpitomeTests
                 plugin.Run("order", "add 0 2 10", "add 2 1 5", "button 0", "101", "0", "payment 2 25", "y", "pay");
                 Assert.Equal(25m, plugin.Hotel.Balance("F100"));
                 Assert.Equal(("F100", 25m), plugin.Hotel.Charges["1_12_1"]);
+
+                var console = System.Console.Out;
+                var frontErrors = new System.IO.StringWriter();
+                System.Console.SetOut(frontErrors);
+                plugin.Run("order", "add 0 1 10", "button 0", "202", "0", "payment 2 10", "y", "pay");
+                System.Console.SetOut(console);
+                Assert.Contains("[front error] EpitomeAvailabilityException: Error while charging the room: Folio F200 does not accept charges", frontErrors.ToString());
             }
         }
 

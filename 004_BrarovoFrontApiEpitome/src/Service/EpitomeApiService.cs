@@ -186,9 +186,9 @@ namespace Brarovo.Front.Api.Epitome.Service
         }
 
         /// <summary>
-        /// When an error response carries status 200, its JSON ExceptionMessage, or else its
-        /// Message, becomes the user-facing text. Other web errors keep their own message, and a
-        /// failure while parsing falls back to the generic text for the operation.
+        /// For an error response, the operation's error text with its JSON ExceptionMessage, or
+        /// else its Message, becomes the user-facing text. A web error without a response keeps its
+        /// own message, and a failure while parsing falls back to the generic text for the operation.
         /// </summary>
         private static Exception GetAndLogEpitomeException(Exception exception, EpitomeOperationType operationType)
         {
@@ -200,7 +200,7 @@ namespace Brarovo.Front.Api.Epitome.Service
                 {
                     using (var response = (HttpWebResponse)webException.Response)
                     {
-                        if (response != null && response.StatusCode == HttpStatusCode.OK)
+                        if (response != null)
                         {
                             using (var stream = response.GetResponseStream())
                             using (var reader = new System.IO.StreamReader(stream))
@@ -263,7 +263,8 @@ namespace Brarovo.Front.Api.Epitome.Service
 
         /// <summary>
         /// Posts the stored JSON of the request. A server error carrying an ExceptionMessage is
-        /// rethrown with its HTML tags stripped; other errors go through GetAndLogEpitomeException.
+        /// rethrown after the operation's error text with its HTML tags stripped; other errors go
+        /// through GetAndLogEpitomeException.
         /// </summary>
         public static async Task SendAsync(EpitomeRequest message)
         {
@@ -298,7 +299,7 @@ namespace Brarovo.Front.Api.Epitome.Service
                         {
                             var msg = errorMessage.ExceptionMessage.Replace("<br/>", "").Replace("<b>", "").Replace("</b>", "");
                             Log.Error(msg);
-                            throw new Exception(msg.Trim());
+                            throw new EpitomeAvailabilityException(string.Format(EpitomeLocalResources.ErrorInformationFormat, message.OperationType.GetErrorMessage().Trim(), msg.Trim()));
                         }
                     }
                 }
