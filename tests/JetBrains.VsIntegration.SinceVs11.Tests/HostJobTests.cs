@@ -33,6 +33,7 @@ namespace JetBrains.VsIntegration.SinceVs11.Tests
             Assert.Equal(new[] { "registry ImplicitWindows: ~/win.js ~/winjs.js", "registry ImplicitWeb: ~/web.js", "registry DedicatedWorker: ~/worker.js" }, groups.Take(3));
             Assert.Equal(3, groups.Count(g => g.StartsWith("install root ")));
             Assert.Contains("install root DedicatedWorker: <install>/JavaScript/References/libhelp.js", groups.Last().Replace('\\', '/'));
+            Assert.Contains("/sitetypesWindows.js <install>/JavaScript/References/domWindows.js", groups.Single(g => g.StartsWith("install root ImplicitWindows")).Replace('\\', '/'));
         }
 
         [Fact]

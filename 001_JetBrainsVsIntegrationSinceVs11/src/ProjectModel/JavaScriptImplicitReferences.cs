@@ -146,7 +146,7 @@ namespace JetBrains.VsIntegration.SinceVs11.ProjectModel
           new List<string>
           {
             Path.Combine(myReferencesDirectory, "libhelp.js"),
-            Path.Combine(myReferencesDirectory, "sitetypesWeb.js"),
+            Path.Combine(myReferencesDirectory, "sitetypesWindows.js"),
             Path.Combine(myReferencesDirectory, "domWindows.js"),
             Path.Combine(myReferencesDirectory, "underscorefilter.js"),
             Path.Combine(myReferencesDirectory, "showPlainComments.js"),
