@@ -279,10 +279,10 @@ namespace Brarovo.Front.Api.Epitome.Service
                 // response.
                 await Task.Delay(5000);
                 var response = request.GetResponse();
-                // The response is closed before it is logged, so the log shows only its serialized
-                // properties.
-                response.Close();
+                // The response is logged before it is closed, as a closed response's properties
+                // can no longer be read.
                 PluginContext.Log.Info(Newtonsoft.Json.JsonConvert.SerializeObject(response));
+                response.Close();
 
             }
             catch (WebException webException)
