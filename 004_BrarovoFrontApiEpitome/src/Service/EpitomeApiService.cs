@@ -233,7 +233,7 @@ namespace Brarovo.Front.Api.Epitome.Service
             try
             {
                 var url = Services.DriverSettings.ServerApiUrl;
-                var domain = url.Split(':')[1].Trim('/');
+                var domain = new Uri(url).Host;
                 var fullPath = string.Format(url + operationType.GetUrl(args));
                 // For login only the base URL is logged, so the credentials in the query path stay
                 // out of the log.
