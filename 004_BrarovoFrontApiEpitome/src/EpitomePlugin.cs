@@ -738,7 +738,7 @@ namespace Brarovo.Front.Api.Epitome
         {
             // This releases the buttons, the notification subscription and the cheque task
             // processor registration.
-            _subscriptions.Dispose();
+            _subscriptions?.Dispose();
         }
 
         private static ILog Log => PluginContext.Log;

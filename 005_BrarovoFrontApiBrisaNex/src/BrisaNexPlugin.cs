@@ -695,7 +695,7 @@ namespace Brarovo.Front.Api.BrisaNex
         public void Dispose()
         {
             // This disposes both buttons and the cheque task processor registration together.
-            _subscriptions.Dispose();
+            _subscriptions?.Dispose();
         }
 
         /// <summary>
