@@ -233,7 +233,6 @@ namespace Brarovo.Front.Api.Epitome.Service
             try
             {
                 var url = Services.DriverSettings.ServerApiUrl;
-                var domain = new Uri(url).Host;
                 var fullPath = string.Format(url + operationType.GetUrl(args));
                 // For login only the base URL is logged, so the credentials in the query path stay
                 // out of the log.
@@ -249,7 +248,7 @@ namespace Brarovo.Front.Api.Epitome.Service
                 if (operationType != EpitomeOperationType.Autorization && operationType != EpitomeOperationType.PingAuth)
                 {
                     httpRequest.CookieContainer = new CookieContainer();
-                    httpRequest.CookieContainer.Add(new Cookie(".ASPXAUTH", Token, "/", domain));
+                    httpRequest.CookieContainer.Add(new Cookie(".ASPXAUTH", Token, "/", httpRequest.Address.Host));
                 }
                 return httpRequest;
             }
